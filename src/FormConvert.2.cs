@@ -33,6 +33,10 @@ namespace _1AVMP3Converter
             m_cmb_Output_Format.Items.Add("MP3 - MPEG audio Layer-3");
             m_cmb_Output_Format.Items.Add("CAF - Core Audio Format");
             m_cmb_Output_Format.Items.Add("WAV - Waveform Audio Format");
+            m_cmb_Output_Format.Items.Add("3GP - 3GPP multimedia");
+            m_cmb_Output_Format.Items.Add("3G2 - 3GPP2 multimedia");
+            m_cmb_Output_Format.Items.Add("VOB - DVD Video Object");
+            m_cmb_Output_Format.Items.Add("DV - Digital Video");
             m_cmb_Output_Format.SelectedIndex = 0;           
                       
             //init Video resolution combox items
@@ -631,42 +635,42 @@ namespace _1AVMP3Converter
 
         private void gPPVideo3gpToolStripMenuItem_Click(object sender, EventArgs e)
         {
-
+            Set_Video_Preset(gPPVideo3gpToolStripMenuItem, VideoFormat.vf3GP, VideoEncoder.veH263, VideoResolution.vr176x144, audioencoder: AudioEncoder.aeAAC);
         }
 
         private void gPP2Video3g2ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-
+            Set_Video_Preset(gPP2Video3g2ToolStripMenuItem, VideoFormat.vf3G2, VideoEncoder.veH263, VideoResolution.vr176x144, audioencoder: AudioEncoder.aeAAC);
         }
 
         private void dVDVideoNTSCvobToolStripMenuItem_Click(object sender, EventArgs e)
         {
-
+            Set_Video_Preset(dVDVideoNTSCvobToolStripMenuItem, VideoFormat.vfVOB, VideoEncoder.veAuto, VideoResolution.vr720x480, norm: VideoNorm.vnNTSC, samplerate: AudioSamplerate.asr48000);
         }
 
         private void dVDVideoPALvobToolStripMenuItem_Click(object sender, EventArgs e)
         {
-
+            Set_Video_Preset(dVDVideoPALvobToolStripMenuItem, VideoFormat.vfVOB, VideoEncoder.veAuto, VideoResolution.vr720x576, norm: VideoNorm.vnPAL, samplerate: AudioSamplerate.asr48000);
         }
 
         private void vCDVideoNTSCmpgToolStripMenuItem_Click(object sender, EventArgs e)
         {
-
+            Set_Video_Preset(vCDVideoNTSCmpgToolStripMenuItem, VideoFormat.vfMPG, VideoEncoder.veAuto, VideoResolution.vr320x240, norm: VideoNorm.vnNTSC);
         }
 
         private void vCDVideoPALmpgToolStripMenuItem_Click(object sender, EventArgs e)
         {
-
+            Set_Video_Preset(vCDVideoPALmpgToolStripMenuItem, VideoFormat.vfMPG, VideoEncoder.veAuto, VideoResolution.vr362x288, norm: VideoNorm.vnPAL);
         }
 
         private void dVNTSCdvToolStripMenuItem_Click(object sender, EventArgs e)
         {
-
+            Set_Video_Preset(dVNTSCdvToolStripMenuItem, VideoFormat.vfDV, VideoEncoder.veAuto, VideoResolution.vr720x480, norm: VideoNorm.vnNTSC, samplerate: AudioSamplerate.asr48000, channels: AudioChannel.acStereo);
         }
 
         private void dVPALdvToolStripMenuItem_Click(object sender, EventArgs e)
         {
-
+            Set_Video_Preset(dVPALdvToolStripMenuItem, VideoFormat.vfDV, VideoEncoder.veAuto, VideoResolution.vr720x576, norm: VideoNorm.vnPAL, samplerate: AudioSamplerate.asr48000, channels: AudioChannel.acStereo);
         }
 
         /// <summary>

@@ -4,6 +4,7 @@ using System.IO;
 using System.Windows.Forms;
 using System.Diagnostics;
 using System.Security.Cryptography;
+using static _1AVMP3Converter.FormMain;
 
 namespace _1AVMP3Converter
 {
@@ -62,6 +63,10 @@ namespace _1AVMP3Converter
                     case VideoFormat.vfMP3: sDestinationFile += ".mp3"; break;
                     case VideoFormat.vfCAF: sDestinationFile += ".caf"; break;
                     case VideoFormat.vfWAV: sDestinationFile += ".wav"; break;
+                    case VideoFormat.vf3GP: sDestinationFile += ".3gp"; break;
+                    case VideoFormat.vf3G2: sDestinationFile += ".3g2"; break;
+                    case VideoFormat.vfVOB: sDestinationFile += ".vob"; break;
+                    case VideoFormat.vfDV: sDestinationFile += ".dv"; break;
                 }
                 // A file that cannot be deleted is ignored, and the conversion still runs against
                 // the same destination path.
@@ -85,6 +90,8 @@ namespace _1AVMP3Converter
                 sCommand += @" ";
                 // Added for every file, whatever the other settings are.
                 sCommand += @" -qscale 0 ";
+                // DV holds 4:1:1 video in both norms.
+                if ((VideoFormat)m_cmb_Output_Format.SelectedIndex == VideoFormat.vfDV) sCommand += @" -pix_fmt yuv411p ";
                 /// Resolution
                 if (m_cmb_Resolution.SelectedIndex > 0)
                 {
@@ -102,8 +109,8 @@ namespace _1AVMP3Converter
                 if (m_cmb_Video_Bitrate.SelectedIndex > 0)
                 {
                     sCommand += @" ";
-                    sCommand += @" -ab ";
-                    sNumber = @"" + m_cmb_Video_Bitrate.Text + "";
+                    sCommand += @" -b:v ";
+                    sNumber = @"" + m_cmb_Video_Bitrate.Text + "k";
                     sCommand += @"" + sNumber + "";
                     sCommand += @" ";
                 }
@@ -143,7 +150,7 @@ namespace _1AVMP3Converter
                 /// Norm
                 if (m_cmb_Video_Norm.SelectedIndex > 0)
                 {
-                    switch (m_cmb_Video_Encoder.SelectedIndex)
+                    switch (m_cmb_Video_Norm.SelectedIndex - 1)
                     {
                         /// PAL 25fps
                         case 0:
@@ -332,6 +339,10 @@ namespace _1AVMP3Converter
                     case VideoFormat.vfMP3: sDestinationFile += ".mp3"; break;
                     case VideoFormat.vfCAF: sDestinationFile += ".caf"; break;
                     case VideoFormat.vfWAV: sDestinationFile += ".wav"; break;
+                    case VideoFormat.vf3GP: sDestinationFile += ".3gp"; break;
+                    case VideoFormat.vf3G2: sDestinationFile += ".3g2"; break;
+                    case VideoFormat.vfVOB: sDestinationFile += ".vob"; break;
+                    case VideoFormat.vfDV: sDestinationFile += ".dv"; break;
                 }
                 if (File.Exists(sDestinationFile))
                 {
@@ -349,6 +360,8 @@ namespace _1AVMP3Converter
                 sCommand += @"#";
                 sCommand += @" ";
                 sCommand += @" -qscale 0 ";
+                // DV holds 4:1:1 video in both norms.
+                if ((VideoFormat)m_cmb_Output_Format.SelectedIndex == VideoFormat.vfDV) sCommand += @" -pix_fmt yuv411p ";
                 /// Resolution
                 if (m_cmb_Resolution.SelectedIndex > 0)
                 {
@@ -362,8 +375,8 @@ namespace _1AVMP3Converter
                 if (m_cmb_Video_Bitrate.SelectedIndex > 0)
                 {
                     sCommand += @" ";
-                    sCommand += @" -ab ";
-                    sNumber = @"" + m_cmb_Video_Bitrate.Text + "";
+                    sCommand += @" -b:v ";
+                    sNumber = @"" + m_cmb_Video_Bitrate.Text + "k";
                     sCommand += @"" + sNumber + "";
                     sCommand += @" ";
                 }
@@ -403,7 +416,7 @@ namespace _1AVMP3Converter
                 /// Norm
                 if (m_cmb_Video_Norm.SelectedIndex > 0)
                 {
-                    switch (m_cmb_Video_Encoder.SelectedIndex)
+                    switch (m_cmb_Video_Norm.SelectedIndex - 1)
                     {
                         /// PAL 25fps
                         case 0:
@@ -606,6 +619,31 @@ namespace _1AVMP3Converter
             p.WaitForExit();
             int code = p.ExitCode;
             p.Dispose();
+        }
+        /// <summary>
+        /// Turns the option panels off while converting and back on after. The video panel comes
+        /// back only if it was on, since the audio presets turn it off.
+        /// </summary>
+        private void SetControlsEnabledState(bool bState)
+        {
+            if (!bState)
+            {
+                bVideoPanelEnabled = panel2.Enabled;
+            }
+            panel1.Enabled = bState;
+            panel2.Enabled = bState && bVideoPanelEnabled;
+            panel3.Enabled = bState;
+        }
+        private bool bVideoPanelEnabled;
+        /// <summary>
+        /// Empties the Temp folder (s_Temp_Path), as FormMain_Load does.
+        /// </summary>
+        private void CleanTempFolder()
+        {
+            foreach (string file in Directory.GetFiles(_1AVMP3Converter.Properties.Settings.Default.s_Temp_Path))
+            {
+                File.Delete(file);
+            }
         }
         /// <summary>
         /// Audio-only MP3 preset: locks panel2 and resets the audio and quality choices to their

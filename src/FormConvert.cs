@@ -11,7 +11,6 @@ namespace _1AVMP3Converter
 	{	
 		public bool bSelectedFileOnly;
 		public int iSelectedItem;
-		private System.ComponentModel.IContainer components;
 		private ToolStripMenuItem iPadVideoToolStripMenuItem;
 		private ToolStripMenuItem iPadH264AVCVideomp4ToolStripMenuItem;
 		private ToolStripMenuItem iPadH264AVCHD720pVideomp4ToolStripMenuItem;

@@ -206,7 +206,7 @@ namespace _1AVMP3Converter
         }
 
         /// <summary>
-        /// Returns the text after the last '\', for example "C:\v\a.mp4" gives "a.mp4", or "-1"
+        /// Returns the text after the last '\' or this machine's separator, for example "C:\v\a.mp4" gives "a.mp4", or "-1"
         /// when there is no '\'.
         /// </summary>
         public string Get_File_Name_Alone(string sfile)
@@ -216,7 +216,7 @@ namespace _1AVMP3Converter
             int ifirst, ik;
             ifirst = sfile.Length - 1;
             ik = 0;
-            while (sfile.Substring(ifirst, 1) != "\\")
+            while (sfile.Substring(ifirst, 1) != "\\" && sfile[ifirst] != Path.DirectorySeparatorChar)
             {
                 ifirst = ifirst - 1;
                 if (ifirst == (-1))
@@ -264,7 +264,7 @@ namespace _1AVMP3Converter
         }
 
         /// <summary>
-        /// Returns the folder without its trailing '\'. For example, "C:\v\a.mp4" gives "C:\v" and
+        /// Returns the folder without its trailing '\' or this machine's separator. For example, "C:\v\a.mp4" gives "C:\v" and
         /// "C:\a.mp4" gives "C:".
         /// </summary>
         public string Get_File_Path_Alone(string sfile)
@@ -274,7 +274,7 @@ namespace _1AVMP3Converter
             int ifirst, ik;
             ifirst = sfile.Length - 1;
             ik = 0;
-            while (sfile.Substring(ifirst, 1) != "\\")
+            while (sfile.Substring(ifirst, 1) != "\\" && sfile[ifirst] != Path.DirectorySeparatorChar)
             {
                 ifirst = ifirst - 1;
                 if (ifirst == (-1))
@@ -302,11 +302,11 @@ namespace _1AVMP3Converter
         }
 
         /// <summary>
-        /// Takes the text between the last '\' before the last '.' and that dot. For example,
+        /// Takes the text between the last '\' (or this machine's separator) before the last '.' and that dot. For example,
         /// "C:\v\clip.final.mp4" gives "clip.final". Returns "-1" if there is no dot, or no '\'
         /// before it.
         /// </summary>
-        public string Get_File_Name_Alone_Without_Ext(string sfile)
+        public static string Get_File_Name_Alone_Without_Ext(string sfile)
         {
             string sReturnVariable;
 
@@ -322,7 +322,7 @@ namespace _1AVMP3Converter
             }
 
             idot = ifirst;
-            while (sfile.Substring(ifirst, 1) != "\\")
+            while (sfile.Substring(ifirst, 1) != "\\" && sfile[ifirst] != Path.DirectorySeparatorChar)
             {
                 ifirst = ifirst - 1;
                 if (ifirst == (-1))
@@ -497,7 +497,7 @@ namespace _1AVMP3Converter
         /// Runs the proxy from ffmpeg_path with no window and blocks the UI thread until it exits.
         /// Process.Start throws Win32Exception if the executable is missing.
         /// </summary>
-        public void ExecuteFFmpegToLogFile(string sCmd)
+        public static void ExecuteFFmpegToLogFile(string sCmd)
         {
             string sargum;
 

@@ -1,0 +1,156 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using _1AVMP3Converter;
+using _1AVMP3Converter.Properties;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace _1AVMP3Converter.Tests
+{
+    /// <summary>
+    /// Lays out what the program expects, as the start command does, and drives its forms.
+    /// </summary>
+    static class TestApp
+    {
+        public static readonly string Stubs = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../stubs"));
+        public static readonly string Work = Path.Combine(Path.GetTempPath(), "tvc-tests");
+        public static readonly string App = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "Turbo Video Converter");
+        public static readonly string StubLog = Path.Combine(Work, "stubs.log");
+
+        static TestApp()
+        {
+            Directory.CreateDirectory(Path.Combine(App, "Movie_Renderer"));
+            Directory.CreateDirectory(Path.Combine(App, "runtime"));
+            Directory.CreateDirectory(Path.Combine(App, "Temp"));
+            Directory.CreateDirectory(Work);
+            File.Copy(Path.Combine(Stubs, "Proxyffmpeg.exe"), Path.Combine(App, "Movie_Renderer", "Proxyffmpeg.exe"), true);
+            Run("ln", "-sfn Movie_Renderer \"" + App + "/Movie_Renderer\\\\\"");
+            Environment.SetEnvironmentVariable("PATH", Stubs + ":" + Environment.GetEnvironmentVariable("PATH"));
+            Environment.SetEnvironmentVariable("STUB_LOG", StubLog);
+            Environment.CurrentDirectory = AppDomain.CurrentDomain.BaseDirectory;
+        }
+
+        public static void Run(string file, string args)
+        {
+            using (Process p = Process.Start(new ProcessStartInfo(file, args) { UseShellExecute = false }))
+            {
+                p.WaitForExit();
+            }
+        }
+
+        /// <summary>A video with a sound track, made by ffmpeg, in a folder of its own.</summary>
+        public static string MakeVideo(string name, int seconds = 1)
+        {
+            string dir = Path.Combine(Work, Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            string file = Path.Combine(dir, name);
+            Run("ffmpeg", "-v error -y -f lavfi -i testsrc=duration=" + seconds + ":size=160x120:rate=10 -f lavfi -i sine=duration=" + seconds + " -shortest \"" + file + "\"");
+            return file;
+        }
+
+        public static string NewFolder()
+        {
+            string dir = Path.Combine(Work, Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            return dir;
+        }
+
+        /// <summary>FormMain shown, its Load run, with the output folder given.</summary>
+        public static FormMain ShowMain(string outputFolder = null)
+        {
+            Settings.Default.s_Output_Folder = outputFolder ?? NewFolder();
+            Settings.Default.After_Done_Option = 0;
+            FormMain form = new FormMain();
+            form.Show();
+            Pump();
+            return form;
+        }
+
+        public static void Pump(int ms = 100)
+        {
+            Stopwatch sw = Stopwatch.StartNew();
+            do
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(10);
+            } while (sw.ElapsedMilliseconds < ms);
+        }
+
+        public static bool PumpUntil(Func<bool> condition, int ms = 10000)
+        {
+            Stopwatch sw = Stopwatch.StartNew();
+            while (!condition())
+            {
+                if (sw.ElapsedMilliseconds > ms)
+                {
+                    return false;
+                }
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(10);
+            }
+            return true;
+        }
+
+        public static T Get<T>(object owner, string field)
+        {
+            return (T)owner.GetType().GetField(field, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
+        }
+
+        public static void Set(object owner, string field, object value)
+        {
+            owner.GetType().GetField(field, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).SetValue(owner, value);
+        }
+
+        /// <summary>Raises a control's event the way the toolkit does, through its protected On... method.</summary>
+        public static void Raise(object control, string onMethod, EventArgs e)
+        {
+            control.GetType().GetMethod(onMethod, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { e });
+        }
+
+        /// <summary>Once a modal form (dialog or message box) other than the given ones opens, acts on it.</summary>
+        public static void OnModal(Action<Form> act)
+        {
+            Timer timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                Form modal = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
+                if (modal != null)
+                {
+                    timer.Stop();
+                    timer.Dispose();
+                    act(modal);
+                }
+            };
+            timer.Start();
+        }
+
+        /// <summary>Presses the button with this text on a form.</summary>
+        public static void Press(Control form, string text)
+        {
+            Button button = All(form).OfType<Button>().First(b => b.Text.Replace("&", "") == text);
+            button.PerformClick();
+        }
+
+        public static System.Collections.Generic.IEnumerable<Control> All(Control parent)
+        {
+            foreach (Control c in parent.Controls)
+            {
+                yield return c;
+                foreach (Control child in All(c))
+                {
+                    yield return child;
+                }
+            }
+        }
+
+        public static string ReadStubLog()
+        {
+            return File.Exists(StubLog) ? File.ReadAllText(StubLog) : "";
+        }
+    }
+}
