@@ -593,6 +593,7 @@ namespace _1AVMP3Converter
             Process p = new Process();
             p.StartInfo.UseShellExecute = true;
             p.StartInfo.FileName = _1AVMP3Converter.Properties.Settings.Default.s_Output_Folder;
+            ShellOpen.ForThisMachine(p.StartInfo);
             p.Start();
             p.Dispose();
         }

@@ -1013,6 +1013,7 @@ namespace _1AVMP3Converter
             startInfo.UseShellExecute = true;
             startInfo.FileName = sURL;
             process.StartInfo = startInfo;
+            ShellOpen.ForThisMachine(startInfo);
             process.Start();
             process.Dispose();
         }
@@ -1097,6 +1098,7 @@ namespace _1AVMP3Converter
             startInfo.UseShellExecute = true;
             startInfo.FileName = sURL;
             process.StartInfo = startInfo;
+            ShellOpen.ForThisMachine(startInfo);
             process.Start();
             process.Dispose();
         }
@@ -1140,6 +1142,7 @@ namespace _1AVMP3Converter
             startInfo.UseShellExecute = true;
             startInfo.FileName = sURL;
             process.StartInfo = startInfo;
+            ShellOpen.ForThisMachine(startInfo);
             process.Start();
             process.Dispose();
         }

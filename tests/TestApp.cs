@@ -68,6 +68,9 @@ namespace _1AVMP3Converter.Tests
             FormMain form = new FormMain();
             form.Show();
             Pump();
+            // The program folder is the test's, not the test host's.
+            Settings.Default.appPath = AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/');
+            Settings.Default.Exit_Win_Path = Settings.Default.appPath + "\\ExitWin.exe";
             return form;
         }
 

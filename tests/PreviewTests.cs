@@ -1,0 +1,78 @@
+using System.Windows.Forms;
+using Xunit;
+using static _1AVMP3Converter.Tests.TestApp;
+
+namespace _1AVMP3Converter.Tests
+{
+    /// <summary>Preview: load on a single selection, Play, Pause, seek and Stop.</summary>
+    public class PreviewTests
+    {
+        static ListView ListWith(FormMain form, params string[] files)
+        {
+            ListView list = Get<ListView>(form, "listView1");
+            foreach (string file in files)
+            {
+                list.Items.Add(new ListViewItem(System.IO.Path.GetFileNameWithoutExtension(file)) { Tag = file });
+            }
+            return list;
+        }
+
+        [Fact]
+        public void OneSelectedFilePlaysPausesSeeksAndStops()
+        {
+            string video = MakeVideo("three.mp4", 3);
+            FormMain form = ShowMain();
+            ListView list = ListWith(form, video);
+            TrackBar bar = Get<TrackBar>(form, "trackBarVideoPosition");
+            list.Items[0].Selected = true;
+            Assert.True(PumpUntil(() => bar.Maximum == 3));
+
+            Get<Button>(form, "button2").PerformClick();
+            Assert.False(list.Enabled);
+            Assert.False(Get<ToolStrip>(form, "TSMain").Enabled);
+            Assert.False(Get<MenuStrip>(form, "menuStrip1").Enabled);
+            Assert.True(PumpUntil(() => bar.Value == 1, 3000));
+
+            Get<Button>(form, "button6").PerformClick();
+            int held = bar.Value;
+            Pump(1300);
+            Assert.Equal(held, bar.Value);
+            Assert.False(list.Enabled);
+
+            Get<Button>(form, "button2").PerformClick();
+            bar.Value = 2;
+            Assert.True(PumpUntil(() => bar.Value == 3, 1900));
+            Pump(1000);
+            Assert.Equal(3, bar.Value);
+
+            Get<Button>(form, "button5").PerformClick();
+            Assert.True(list.Enabled);
+            Assert.True(Get<ToolStrip>(form, "TSMain").Enabled);
+            Assert.Equal(0, Get<Sonic.DSFilePlayback>(form, "m_Playback").Position);
+            form.Dispose();
+        }
+
+        [Fact]
+        public void TwoSelectedRowsOrASelectionGoneBeforeTheTickLoadNothing()
+        {
+            string two = MakeVideo("two.mp4", 2);
+            FormMain form = ShowMain();
+            ListView list = ListWith(form, two, MakeVideo("three.mp4", 3));
+            TrackBar bar = Get<TrackBar>(form, "trackBarVideoPosition");
+            list.Items[0].Selected = true;
+            Assert.True(PumpUntil(() => bar.Maximum == 2));
+
+            list.Items[1].Selected = true;
+            Pump(400);
+            Assert.Equal(two, Get<Sonic.DSFilePlayback>(form, "m_Playback").FileName);
+
+            list.SelectedItems.Clear();
+            list.Items[1].Selected = true;
+            list.SelectedItems.Clear();
+            Pump(400);
+            Assert.Equal(2, bar.Maximum);
+            Assert.Equal(two, Get<Sonic.DSFilePlayback>(form, "m_Playback").FileName);
+            form.Dispose();
+        }
+    }
+}
