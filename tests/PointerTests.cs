@@ -1,0 +1,89 @@
+using System;
+using System.Drawing;
+using System.Linq;
+using System.Runtime.InteropServices;
+using System.Windows.Forms;
+using Xunit;
+using static _1AVMP3Converter.Tests.TestApp;
+
+namespace _1AVMP3Converter.Tests
+{
+    /// <summary>The two handlers that call user32: the preset menu under the Target box, and the splitter.</summary>
+    public class PointerTests
+    {
+        [DllImport("libX11.so.6")]
+        static extern IntPtr XOpenDisplay(IntPtr name);
+
+        [DllImport("libX11.so.6")]
+        static extern int XFlush(IntPtr display);
+
+        [DllImport("libXtst.so.6")]
+        static extern int XTestFakeMotionEvent(IntPtr display, int screen, int x, int y, ulong delay);
+
+        [DllImport("libXtst.so.6")]
+        static extern int XTestFakeButtonEvent(IntPtr display, uint button, bool press, ulong delay);
+
+        static readonly IntPtr Display = XOpenDisplay(IntPtr.Zero);
+
+        static void MoveTo(Point p)
+        {
+            XTestFakeMotionEvent(Display, -1, p.X, p.Y, 0);
+            XFlush(Display);
+            Pump(200);
+        }
+
+        [Fact]
+        public void AClickOnTheTargetBoxOpensThePresetMenuUnderItAndAnItemSetsTheCombos()
+        {
+            FormMain form = ShowMain();
+            Get<ListView>(form, "listView1").Items.Add(new ListViewItem("clip") { Tag = "/v/clip.mp4" });
+            Point shown = Point.Empty, expected = Point.Empty;
+            string format = "";
+            OnModal(m =>
+            {
+                ComboBox target = Get<ComboBox>(m, "m_cmb_Format_Output");
+                ContextMenuStrip menu = Get<ContextMenuStrip>(m, "contextMenuStripVideoTarget");
+                Raise(target, "OnMouseClick", new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0));
+                Pump(200);
+                shown = menu.Visible ? menu.Bounds.Location : Point.Empty;
+                expected = m.PointToScreen(new Point(target.Left, target.Top));
+                Get<ToolStripMenuItem>(m, "toolStripMenuItem2").PerformClick();
+                format = Get<ComboBox>(m, "m_cmb_Output_Format").Text;
+                m.Close();
+            });
+            Get<ToolStripMenuItem>(form, "convertAllToolStripMenuItem").PerformClick();
+
+            Assert.Equal(expected, shown);
+            Assert.StartsWith("MP3", format);
+            form.Dispose();
+        }
+
+        /// <summary>
+        /// Under Mono the hidden splitter's MouseMove coordinates and the control that gets the
+        /// injected release vary, so this checks the release itself (the test never lets go of the
+        /// button) and that the list kept its width.
+        /// </summary>
+        [Fact]
+        public void ASplitterDragPastTheListLimitInjectsTheButtonRelease()
+        {
+            FormMain form = ShowMain();
+            form.Location = new Point(0, 0);
+            form.Size = new Size(1000, 600);
+            Pump(300);
+            PictureBox splitter = Get<PictureBox>(form, "pictureBox1");
+            ListView list = Get<ListView>(form, "listView1");
+            Point grip = splitter.PointToScreen(new Point(splitter.Width / 2, splitter.Height / 2));
+            MoveTo(grip);
+            XTestFakeButtonEvent(Display, 1, true, 0);
+            XFlush(Display);
+            int downs = 0;
+            splitter.MouseDown += (s, e) => downs++;
+            MoveTo(new Point(grip.X - 300, grip.Y));
+
+            Assert.Equal(1, downs);
+            Assert.Equal(MouseButtons.None, Control.MouseButtons);
+            Assert.Equal(591, list.Width);
+            form.Dispose();
+        }
+    }
+}
