@@ -11,7 +11,8 @@ cp "$here/stubs/Proxyffmpeg.exe" "$app/Movie_Renderer/"
 # Mono does not map the trailing '\' of the working folder (ffmpeg_path) that the proxy runs in.
 ln -sfn Movie_Renderer "$app/Movie_Renderer\\"
 # Before the first start, the output folder (the code derives a Windows profile path when it is
-# empty) goes into the user.config where Mono keeps this .exe's user settings.
+# empty) and the language go into the user.config where Mono keeps this .exe's user settings
+# (Mono saves a string setting still at its default as empty).
 config="${XDG_DATA_HOME:-$HOME/.local/share}/DralaNex Software/1AVMP3Converter.exe_Url_$(printf %s "file://$out/1AVMP3Converter.exe" | sha1sum | cut -c1-40)/user.config"
 if [ ! -f "$config" ]; then
     mkdir -p "$(dirname "$config")"
@@ -20,6 +21,9 @@ if [ ! -f "$config" ]; then
 <configuration>
   <userSettings>
     <_1AVMP3Converter.Properties.Settings>
+      <setting name="sLanguage" serializeAs="String">
+        <value>English</value>
+      </setting>
       <setting name="s_Output_Folder" serializeAs="String">
         <value>$HOME/Videos</value>
       </setting>

@@ -32,7 +32,6 @@ namespace _1AVMP3Converter.Tests
             Run("ln", "-sfn Movie_Renderer \"" + App + "/Movie_Renderer\\\\\"");
             Environment.SetEnvironmentVariable("PATH", Stubs + ":" + Environment.GetEnvironmentVariable("PATH"));
             Environment.SetEnvironmentVariable("STUB_LOG", StubLog);
-            Environment.CurrentDirectory = AppDomain.CurrentDomain.BaseDirectory;
         }
 
         public static void Run(string file, string args)
@@ -63,8 +62,12 @@ namespace _1AVMP3Converter.Tests
         /// <summary>FormMain shown, its Load run, with the output folder given.</summary>
         public static FormMain ShowMain(string outputFolder = null)
         {
+            // As the start command's first user.config gives them.
+            Settings.Default.sLanguage = "English";
             Settings.Default.s_Output_Folder = outputFolder ?? NewFolder();
             Settings.Default.After_Done_Option = 0;
+            // Started from the folder that holds lang.ini (a file dialog moves the current folder).
+            Environment.CurrentDirectory = AppDomain.CurrentDomain.BaseDirectory;
             FormMain form = new FormMain();
             form.Show();
             Pump();
@@ -149,6 +152,12 @@ namespace _1AVMP3Converter.Tests
                     yield return child;
                 }
             }
+        }
+
+        /// <summary>The user settings as Save() left them, read afresh.</summary>
+        public static Settings Saved()
+        {
+            return new Settings();
         }
 
         public static string ReadStubLog()
