@@ -82,9 +82,10 @@ namespace _1AVMP3Converter
         private int i_panelright_left;
 
         /// <summary>
-        /// Player width divided by height, captured in FormMain_Load.
+        /// Player width divided by height, captured in FormMain_Load. It starts at the designer
+        /// sizes' ratio for a Resize that comes before Load (Mono raises one).
         /// </summary>
-        float frationvideoplayer;
+        float frationvideoplayer = 288f / 228f;
 
         private FormMain.PlayingStatus audioPlayerStatus;
         string sduration;

@@ -105,6 +105,7 @@ namespace _1AVMP3Converter.Tests
             Assert.Equal(591, Get<ListView>(form, "listView1").Width);
             Assert.Equal(400, Get<Panel>(form, "panelRight").Width);
             Assert.Equal(600, Get<Panel>(form, "panelRight").Left);
+            Assert.True(Get<Panel>(form, "panelVideoPlayer").Height > 200);
             form.Dispose();
         }
 
