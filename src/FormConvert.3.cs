@@ -621,6 +621,7 @@ namespace _1AVMP3Converter
             int code = p.ExitCode;
             p.Dispose();
         }
+        private bool bVideoPanelEnabled;
         /// <summary>
         /// Turns the option panels off while converting and back on after. The video panel comes
         /// back only if it was on, since the audio presets turn it off.
@@ -635,7 +636,6 @@ namespace _1AVMP3Converter
             panel2.Enabled = bState && bVideoPanelEnabled;
             panel3.Enabled = bState;
         }
-        private bool bVideoPanelEnabled;
         /// <summary>
         /// Empties the Temp folder (s_Temp_Path), as FormMain_Load does.
         /// </summary>

@@ -13,7 +13,7 @@ namespace _1AVMP3Converter.Tests
     {
         /// <summary>Opens the Conversion dialog as a user does (Convert, then the menu item), lets the
         /// test choose, presses Convert and closes the dialog.</summary>
-        public static void Convert(FormMain form, bool all, Action<FormConvert> choose, Action<FormConvert> whileConverting = null)
+        static void Convert(FormMain form, bool all, Action<FormConvert> choose, Action<FormConvert> whileConverting = null)
         {
             OnModal(m =>
             {
@@ -27,34 +27,9 @@ namespace _1AVMP3Converter.Tests
             Get<ToolStripMenuItem>(form, all ? "convertAllToolStripMenuItem" : "convertSelectedVideosToolStripMenuItem").PerformClick();
         }
 
-        public static void Click(FormConvert dialog, string item)
+        static void Click(FormConvert dialog, string item)
         {
             Get<ToolStripMenuItem>(dialog, item).PerformClick();
-        }
-
-        static ListView ListWith(FormMain form, params string[] files)
-        {
-            ListView list = Get<ListView>(form, "listView1");
-            foreach (string file in files)
-            {
-                list.Items.Add(new ListViewItem(Path.GetFileNameWithoutExtension(file)) { Tag = file });
-            }
-            return list;
-        }
-
-        public static string Probe(string file, string entries)
-        {
-            System.Diagnostics.ProcessStartInfo info = new System.Diagnostics.ProcessStartInfo("ffprobe", "-v error -show_entries " + entries + " -of csv=p=0 \"" + file + "\"")
-            {
-                UseShellExecute = false,
-                RedirectStandardOutput = true
-            };
-            using (System.Diagnostics.Process p = System.Diagnostics.Process.Start(info))
-            {
-                string text = p.StandardOutput.ReadToEnd().Trim();
-                p.WaitForExit();
-                return text;
-            }
         }
 
         static string[] Commands(string log)

@@ -117,7 +117,7 @@ namespace _1AVMP3Converter.Tests
                     Get<Button>(dialog, "button1").PerformClick();
                     string extension = Regex.Match(Combo(dialog, "m_cmb_Format_Output"), @"\(\*\.(\w+)\)").Groups[1].Value;
                     string file = Path.Combine(output, "clip." + extension);
-                    written.Add(extension + ":" + (File.Exists(file) && ConvertTests.Probe(file, "stream=codec_type").Contains("video") ? "video" : "missing"));
+                    written.Add(extension + ":" + (File.Exists(file) && Probe(file, "stream=codec_type").Contains("video") ? "video" : "missing"));
                 }
             }, output);
             Assert.Equal(new[] { "avi", "mpg", "mp4", "wmv", "mkv", "mov", "flv", "ts", "3gp", "3g2", "vob", "dv" }.Select(e => e + ":video"), written);

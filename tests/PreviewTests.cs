@@ -7,16 +7,6 @@ namespace _1AVMP3Converter.Tests
     /// <summary>Preview: load on a single selection, Play, Pause, seek and Stop.</summary>
     public class PreviewTests
     {
-        static ListView ListWith(FormMain form, params string[] files)
-        {
-            ListView list = Get<ListView>(form, "listView1");
-            foreach (string file in files)
-            {
-                list.Items.Add(new ListViewItem(System.IO.Path.GetFileNameWithoutExtension(file)) { Tag = file });
-            }
-            return list;
-        }
-
         [Fact]
         public void OneSelectedFilePlaysPausesSeeksAndStops()
         {

@@ -52,6 +52,22 @@ namespace _1AVMP3Converter.Tests
             return file;
         }
 
+        /// <summary>What ffprobe says of a file, as comma-separated values.</summary>
+        public static string Probe(string file, string entries)
+        {
+            System.Diagnostics.ProcessStartInfo info = new System.Diagnostics.ProcessStartInfo("ffprobe", "-v error -show_entries " + entries + " -of csv=p=0 \"" + file + "\"")
+            {
+                UseShellExecute = false,
+                RedirectStandardOutput = true
+            };
+            using (System.Diagnostics.Process p = System.Diagnostics.Process.Start(info))
+            {
+                string text = p.StandardOutput.ReadToEnd().Trim();
+                p.WaitForExit();
+                return text;
+            }
+        }
+
         public static string NewFolder()
         {
             string dir = Path.Combine(Work, Guid.NewGuid().ToString("N"));
@@ -75,6 +91,17 @@ namespace _1AVMP3Converter.Tests
             Settings.Default.appPath = AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/');
             Settings.Default.Exit_Win_Path = Settings.Default.appPath + "\\ExitWin.exe";
             return form;
+        }
+
+        /// <summary>Rows for the files, as the add commands make them (name and full path).</summary>
+        public static ListView ListWith(FormMain form, params string[] files)
+        {
+            ListView list = Get<ListView>(form, "listView1");
+            foreach (string file in files)
+            {
+                list.Items.Add(new ListViewItem(Path.GetFileNameWithoutExtension(file)) { Tag = file });
+            }
+            return list;
         }
 
         public static void Pump(int ms = 100)
