@@ -249,6 +249,12 @@ namespace _1AVMP3Converter
 			// Required for Windows Form Designer support
 			//
 			InitializeComponent();
+			// Mono's drop-down list opens its own list on a click and raises no MouseClick: there
+			// its DropDown closes that list and opens the preset menu through the same handler.
+			if (Environment.OSVersion.Platform == PlatformID.Unix)
+			{
+				m_cmb_Format_Output.DropDown += (s, e) => BeginInvoke((Action)(() => { m_cmb_Format_Output.DroppedDown = false; m_cmb_Format_Output_MouseClick(s, null); }));
+			}
 		}
 
 		/// <summary>

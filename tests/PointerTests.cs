@@ -43,8 +43,13 @@ namespace _1AVMP3Converter.Tests
             {
                 ComboBox target = Get<ComboBox>(m, "m_cmb_Format_Output");
                 ContextMenuStrip menu = Get<ContextMenuStrip>(m, "contextMenuStripVideoTarget");
-                Raise(target, "OnMouseClick", new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0));
-                Pump(200);
+                Pump(300);
+                Point box = target.PointToScreen(new Point(10, 5));
+                MoveTo(box);
+                XTestFakeButtonEvent(Display, 1, true, 0);
+                XTestFakeButtonEvent(Display, 1, false, 0);
+                XFlush(Display);
+                PumpUntil(() => menu.Visible, 2000);
                 shown = menu.Visible ? menu.Bounds.Location : Point.Empty;
                 expected = m.PointToScreen(new Point(target.Left, target.Top));
                 Get<ToolStripMenuItem>(m, "toolStripMenuItem2").PerformClick();
