@@ -134,11 +134,6 @@ namespace _1AVMP3Converter.Tests
             return (T)owner.GetType().GetField(field, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
         }
 
-        public static void Set(object owner, string field, object value)
-        {
-            owner.GetType().GetField(field, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).SetValue(owner, value);
-        }
-
         /// <summary>Raises a control's event the way the toolkit does, through its protected On... method.</summary>
         public static void Raise(object control, string onMethod, EventArgs e)
         {
