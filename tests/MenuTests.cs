@@ -57,8 +57,9 @@ namespace _1AVMP3Converter.Tests
             Get<ToolStripMenuItem>(form, "purchaseLifetimeToolStripMenuItem").PerformClick();
             Assert.True(PumpUntil(() => ReadStubLog().Length > before.Length + 60));
 
-            Assert.Equal("xdg-open " + Settings.Default.s_Order_URL + "\nxdg-open https://www.dralanex.example/dorlarel-video-converter/promo-9-90.asp\n",
-                ReadStubLog().Substring(before.Length));
+            // The two openers run side by side, so their lines come in either order.
+            Assert.Equal(new[] { "", "xdg-open " + Settings.Default.s_Order_URL, "xdg-open https://www.dralanex.example/dorlarel-video-converter/promo-9-90.asp" }.OrderBy(l => l),
+                ReadStubLog().Substring(before.Length).Split('\n').OrderBy(l => l));
             form.Dispose();
         }
 
