@@ -1224,7 +1224,9 @@ namespace _1AVMP3Converter
         private void pictureBox1_MouseDown(object sender, MouseEventArgs e)
         {
             mouseClickedp2 = true;
-            pictureBox1.Visible = false;
+            // Mono hands a control hidden in its own MouseDown neither the drag's moves nor the
+            // button release: on Unix the splitter stays shown while it is dragged.
+            pictureBox1.Visible = Environment.OSVersion.Platform == PlatformID.Unix;
             idtatagridwidth = listView1.Width;
             i_panelright_left = panelRight.Left;
         }

@@ -63,13 +63,23 @@ namespace _1AVMP3Converter.Tests
             form.Dispose();
         }
 
-        /// <summary>
-        /// Under Mono the hidden splitter's MouseMove coordinates and the control that gets the
-        /// injected release vary, so this checks the release itself (the test never lets go of the
-        /// button) and that the list kept its width.
-        /// </summary>
+        /// <summary>Presses the button at a point, moves dx pixels across in 20-pixel steps and lets go.</summary>
+        static void Drag(Point from, int dx)
+        {
+            MoveTo(from);
+            XTestFakeButtonEvent(Display, 1, true, 0);
+            int step = Math.Sign(dx) * 20;
+            for (int x = step; x != dx + step; x += step)
+            {
+                MoveTo(new Point(from.X + x, from.Y));
+            }
+            XTestFakeButtonEvent(Display, 1, false, 0);
+            XFlush(Display);
+            Pump(200);
+        }
+
         [Fact]
-        public void ASplitterDragPastTheListLimitInjectsTheButtonRelease()
+        public void ASplitterDragMovesTheListEdgeAndEndsAtTheFortyPercentLimit()
         {
             FormMain form = ShowMain();
             form.Location = new Point(0, 0);
@@ -77,17 +87,21 @@ namespace _1AVMP3Converter.Tests
             Pump(300);
             PictureBox splitter = Get<PictureBox>(form, "pictureBox1");
             ListView list = Get<ListView>(form, "listView1");
-            Point grip = splitter.PointToScreen(new Point(splitter.Width / 2, splitter.Height / 2));
-            MoveTo(grip);
-            XTestFakeButtonEvent(Display, 1, true, 0);
-            XFlush(Display);
-            int downs = 0;
-            splitter.MouseDown += (s, e) => downs++;
-            MoveTo(new Point(grip.X - 300, grip.Y));
+            int width = list.Width;
+            Drag(splitter.PointToScreen(new Point(0, splitter.Height / 2)), 80);
 
-            Assert.Equal(1, downs);
-            Assert.Equal(MouseButtons.None, Control.MouseButtons);
-            Assert.Equal(591, list.Width);
+            Assert.Equal(width + 80, list.Width);
+            Assert.True(splitter.Visible);
+            Assert.Equal(list.Right + 1, splitter.Left);
+
+            int ups = 0;
+            splitter.MouseUp += (s, e) => ups++;
+            Drag(splitter.PointToScreen(new Point(0, splitter.Height / 2)), -400);
+
+            Assert.Equal(1, ups);
+            Assert.True(splitter.Visible);
+            Assert.InRange(list.Width, 400, 420);
+            Assert.Equal(list.Right + 1, splitter.Left);
             form.Dispose();
         }
     }
