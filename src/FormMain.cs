@@ -356,6 +356,12 @@ namespace _1AVMP3Converter
             sFilter += "MPEG Video ( *.MPEG )|*.MPEG|MPEG Video ( *.MPE )|*.MPE|Windows Video ( *.AVI )|*.AVI|ASF Video ( *.ASF )|*.ASF|ASX Video";
             sFilter += "( *.ASX )|*.ASX|QT ( *.QT )|*.QT|MP4 ( *.MP4 )|*.MP4|MPEG-4 ( *.MPEG-4 )|*.MPEG-4|FLV ( *.FLV )|*.FLV|";
             sFilter += "TS ( *.TS )|*.TS|3GP ( *.3GP )|*.3GP|FLI ( *.FLI )|*.FLI|M1V ( *.M1V )|*.M1V|M2V ( *.M2V )|*.M2V|MJPG ( *.MJPG )|*.MJPG||";
+            // Mono's file dialog matches the patterns (after each name's ")|") with case: on Unix
+            // each pattern also gets its lower-case form.
+            if (Environment.OSVersion.Platform == PlatformID.Unix)
+            {
+                sFilter = System.Text.RegularExpressions.Regex.Replace(sFilter, @"(?<=\)\|[^|]*)\*\.[^;|]+", m => m.Value + ";" + m.Value.ToLower());
+            }
             openFileDialogAddFiles.Filter = sFilter;
             DialogResult res = openFileDialogAddFiles.ShowDialog();
             if (res == DialogResult.OK)

@@ -18,18 +18,29 @@ namespace _1AVMP3Converter.Tests
         public void AddFilesThroughTheDialogListsTheFileWithNameFormatSizeAndFolder()
         {
             string video = MakeVideo("clip.one.mp4");
+            string folder = Path.GetDirectoryName(video);
+            File.Copy(video, Path.Combine(folder, "PARTY.AVI"));
+            File.WriteAllText(Path.Combine(folder, "notes.txt"), "x");
             FormMain form = ShowMain();
             OpenFileDialog dialog = Get<OpenFileDialog>(form, "openFileDialogAddFiles");
+            string[] shown = null;
             OnModal(m =>
             {
-                All(m).OfType<ComboBox>().First(c => c.Text == "").Text = video;
+                // The folder, then the two files it lists, picked as a click and a Ctrl+click name them.
+                ComboBox name = All(m).OfType<ComboBox>().First(c => c.Text == "");
+                name.Text = folder;
+                Press(m, "Open");
+                Pump(300);
+                shown = All(m).OfType<ListView>().Single().Items.Cast<ListViewItem>().Select(i => i.Text).ToArray();
+                name.Text = "\"clip.one.mp4\" \"PARTY.AVI\"";
                 Press(m, "Open");
             });
             Get<ToolStripButton>(form, "toolStripButton5").PerformClick();
 
+            Assert.Equal(new[] { "clip.one.mp4", "PARTY.AVI" }, shown.OrderBy(n => n));
             Assert.Contains("*.MP4", dialog.Filter);
             ListView list = Get<ListView>(form, "listView1");
-            Assert.Single(list.Items);
+            Assert.Equal(new[] { "clip.one", "PARTY" }, list.Items.Cast<ListViewItem>().Select(i => i.Text));
             string[] row = Row(list.Items[0]);
             Assert.Equal(new[] { "clip.one", "MP4", Path.GetDirectoryName(video) }, new[] { row[0], row[1], row[3] });
             Assert.Equal((new FileInfo(video).Length / 1024f / 1024f).ToString().Substring(0, 6), row[2]);
