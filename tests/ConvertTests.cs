@@ -126,7 +126,7 @@ namespace _1AVMP3Converter.Tests
             Settings.Default.After_Done_Option = 2;
             string before = ReadStubLog();
             Convert(form, true, d => Click(d, "toolStripMenuItem2"));
-            Assert.Contains("xdg-open " + output + "\n", ReadStubLog().Substring(before.Length));
+            Assert.True(PumpUntil(() => ReadStubLog().Substring(before.Length).Contains("xdg-open " + output + "\n")));
 
             Settings.Default.After_Done_Option = 4;
             before = ReadStubLog();
