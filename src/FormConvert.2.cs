@@ -263,10 +263,9 @@ namespace _1AVMP3Converter
                 String l_desktop_folder = l_drirectoy_info.FullName + @"\Videos";
 
                 // The search includes both backslashes so it matches only a whole "AppData" path
-                // segment. If the segment is absent, IndexOf returns -1 and the Remove call below
-                // throws ArgumentOutOfRangeException.
+                // segment. If the segment is absent, IndexOf returns -1 and the path is kept whole.
                 int index = l_desktop_folder.IndexOf("\\AppData\\");
-                l_default_folder = l_desktop_folder.Remove(index, "\\AppData".Length);
+                l_default_folder = index < 0 ? l_desktop_folder : l_desktop_folder.Remove(index, "\\AppData".Length);
 
                 // The derived folder is saved so that later loads see a non-empty setting and skip
                 // this derivation.

@@ -234,11 +234,20 @@ namespace _1AVMP3Converter
                     // Volume text becomes a dB gain: "5" gives volume=5dB, and a negative entry
                     // such as "-5" lowers the level.
                     sNumber = @"" + m_cmb_Audio_Volume.Text + "";
-                    sCommand += @" -af ";
-                    sCommand += @"""";
-                    sCommand += @"volume=" + sNumber + "dB";
-                    sCommand += @"""";
-                    sCommand += @" ";
+                    // A second -af would replace the norm's tempo filter, so with a norm the gain
+                    // joins that filter's chain.
+                    if (sCommand.Contains(@"""atempo="))
+                    {
+                        sCommand = sCommand.Replace(@"""atempo=", @"""volume=" + sNumber + "dB,atempo=");
+                    }
+                    else
+                    {
+                        sCommand += @" -af ";
+                        sCommand += @"""";
+                        sCommand += @"volume=" + sNumber + "dB";
+                        sCommand += @"""";
+                        sCommand += @" ";
+                    }
                 }
                 /// Destination
                 sCommand += @" ";
@@ -490,11 +499,20 @@ namespace _1AVMP3Converter
                 if (m_cmb_Audio_Volume.SelectedIndex > 0)
                 {
                     sNumber = @"" + m_cmb_Audio_Volume.Text + "";
-                    sCommand += @" -af ";
-                    sCommand += @"""";
-                    sCommand += @"volume=" + sNumber + "dB";
-                    sCommand += @"""";
-                    sCommand += @" ";
+                    // A second -af would replace the norm's tempo filter, so with a norm the gain
+                    // joins that filter's chain.
+                    if (sCommand.Contains(@"""atempo="))
+                    {
+                        sCommand = sCommand.Replace(@"""atempo=", @"""volume=" + sNumber + "dB,atempo=");
+                    }
+                    else
+                    {
+                        sCommand += @" -af ";
+                        sCommand += @"""";
+                        sCommand += @"volume=" + sNumber + "dB";
+                        sCommand += @"""";
+                        sCommand += @" ";
+                    }
                 }
                 /// Destination
                 sCommand += @" ";
@@ -578,6 +596,7 @@ namespace _1AVMP3Converter
             };
             process.Start();
             process.WaitForExit();
+            process.Dispose();
         }
 
         private void btnCancel_Click(object sender, EventArgs e)

@@ -285,7 +285,7 @@ namespace _1AVMP3Converter
 			this.label16.Text = temp;
 
 			temp = m_ini.IniReadValue(sLanguageSetting, "IDD_PSST0019");
-			this.label19.Text = temp;
+			this.label8.Text = temp;
 
 			temp = m_ini.IniReadValue(sLanguageSetting, "IDD_OUTPUT_FOLDER");
 			this.label1.Text = temp;
@@ -341,8 +341,6 @@ namespace _1AVMP3Converter
 			temp = m_ini.IniReadValue(sLanguageSetting, "IDD_CONVERT");
 			this.button1.Text = temp;
 
-			// label19 is also assigned from IDD_PSST0019 earlier in this method. Because
-			// assignments run in order, the text read here is the one that remains.
 			temp = m_ini.IniReadValue(sLanguageSetting, "IDD_TMP3005");
 			this.label19.Text = temp;
 

@@ -136,7 +136,7 @@ namespace _1AVMP3Converter
             int ip = (int)((int)(panelRight.Height - panelVideoPlayer.Height) / 2);
             panelVideoPlayer.Top = ip;
             panel2.Left = (int)((int)(panelVideoPlayer.Width - panel2.Width) / 2);
-            panel2.Top = panelVideoPlayer.Height - panel2.Height + 2;
+            panel2.Top = panelVideoPlayer.Height - panel2.Height;
             pbView.Width = panelVideoPlayer.Width;
             // pbView fills the player above the control strip, which sits on the player's bottom
             // edge.
@@ -404,6 +404,8 @@ namespace _1AVMP3Converter
                             lvItem.Tag = sFiles[ik];
 
                             listView1.Items.Add(lvItem);
+                            // Clear turned Convert off; a listed file turns it back on.
+                            toolStripButton2.Enabled = true;
                         }
                     }
                 }
@@ -463,6 +465,7 @@ namespace _1AVMP3Converter
                         lvItem.SubItems.Add(ssize);
                         lvItem.Tag = sFiles[ik];
                         listView1.Items.Add(lvItem);
+                        toolStripButton2.Enabled = true;
                     }
                 }
             }
@@ -708,9 +711,10 @@ namespace _1AVMP3Converter
             if (stmp.Length == 0)
             {
                 // iFirst is the index of "\AppData\" in the built path. Remove then cuts
-                // "\AppData" from there and keeps the following backslash.
+                // "\AppData" from there and keeps the following backslash. A path without that
+                // segment (-1) is kept whole.
                 int iFirst = (Directory.GetParent(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData)).FullName + "\\Videos").IndexOf("\\AppData\\");
-                stmp = (Directory.GetParent(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData)).FullName + "\\Videos").Remove(iFirst, "\\AppData".Length);
+                stmp = (Directory.GetParent(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData)).FullName + "\\Videos").Remove(Math.Max(iFirst, 0), iFirst < 0 ? 0 : "\\AppData".Length);
                 Settings.Default.s_Output_Folder = stmp;
                 Settings.Default.Save();
             }
@@ -921,11 +925,11 @@ namespace _1AVMP3Converter
             sduration = GetMediaFileDuration(s_Media_File);
             idurationinseconds = Return_Seconds_From_Duration_Str(sduration);
             // The trackbar range is in whole seconds, matching the seconds used by the timer tick
-            // and by seeking.
-            trackBarVideoPosition.Maximum = idurationinseconds;
+            // and by seeking. A file with no readable duration (-1) gets an empty range.
+            trackBarVideoPosition.Maximum = Math.Max(idurationinseconds, 0);
             // Set before Value = 0 so the ValueChanged handler does not treat the reset as a user
-            // seek.
-            bForcedTrackBar1ValueChange = true;
+            // seek. A Value already at 0 raises no ValueChanged, so the flag is set only for a change.
+            bForcedTrackBar1ValueChange = trackBarVideoPosition.Value != 0;
             trackBarVideoPosition.Value = 0;
             pbView.Invalidate();
         }
@@ -1208,6 +1212,7 @@ namespace _1AVMP3Converter
                         lvItem.SubItems.Add(ssize);
                         lvItem.Tag = sFiles[ik];
                         listView1.Items.Add(lvItem);
+                        toolStripButton2.Enabled = true;
                     }
                 }
             }
@@ -1314,8 +1319,9 @@ namespace _1AVMP3Converter
             int imilisec;
             imilisec = 0;
 
-            // Set before resetting Value so the ValueChanged handler does not seek.
-            bForcedTrackBar1ValueChange = true;
+            // Set before resetting Value so the ValueChanged handler does not seek (only for a
+            // change, since an unchanged Value raises no ValueChanged to clear it).
+            bForcedTrackBar1ValueChange = trackBarVideoPosition.Value != imilisec;
             trackBarVideoPosition.Value = imilisec;
             m_Playback.Start();
 
@@ -1451,9 +1457,10 @@ namespace _1AVMP3Converter
             // fraction dropped. For example, 455,000,000 gives 45.
             imilisec = m_Playback.Position / 10000000;
             // Set before Value so that trackBarVideoPosition_ValueChanged treats this update as
-            // programmatic and does not seek back. Value must lie between 0 and Maximum, or
+            // programmatic and does not seek back; a tick within the same second raises no
+            // ValueChanged, so it leaves the flag clear. Value must lie between 0 and Maximum, or
             // TrackBar throws ArgumentOutOfRangeException.
-            bForcedTrackBar1ValueChange = true;
+            bForcedTrackBar1ValueChange = trackBarVideoPosition.Value != (int)imilisec;
             trackBarVideoPosition.Value = (int)imilisec;
         }
 

@@ -101,7 +101,7 @@ namespace _1AVMP3Converter.Tests
         }
 
         [Fact]
-        public void RemoveTakesTheFirstSelectedRowAndClearEmptiesTheListAndDisablesConvert()
+        public void RemoveTakesTheFirstSelectedRowAndClearEmptiesTheListAndDisablesConvertTillAFileIsAdded()
         {
             FormMain form = ShowMain();
             ListView list = ListOf(form, "a", "b", "c");
@@ -113,6 +113,11 @@ namespace _1AVMP3Converter.Tests
             Get<ToolStripButton>(form, "toolStripButton42").PerformClick();
             Assert.Empty(list.Items);
             Assert.False(Get<ToolStripButton>(form, "toolStripButton2").Enabled);
+
+            string dropped = Path.Combine(NewFolder(), "back.mp4");
+            File.WriteAllText(dropped, "x");
+            Raise(list, "OnDragDrop", new DragEventArgs(new DataObject(DataFormats.FileDrop, new[] { dropped }), 0, 0, 0, DragDropEffects.Copy, DragDropEffects.None));
+            Assert.True(Get<ToolStripButton>(form, "toolStripButton2").Enabled);
             form.Dispose();
         }
 

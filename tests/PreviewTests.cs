@@ -1,3 +1,4 @@
+using System.IO;
 using System.Windows.Forms;
 using Xunit;
 using static _1AVMP3Converter.Tests.TestApp;
@@ -39,6 +40,40 @@ namespace _1AVMP3Converter.Tests
             Assert.True(list.Enabled);
             Assert.True(Get<ToolStrip>(form, "TSMain").Enabled);
             Assert.Equal(0, Get<Sonic.DSFilePlayback>(form, "m_Playback").Position);
+            form.Dispose();
+        }
+
+        [Fact]
+        public void AMoveOfTheBarRightAfterPlayOrAfterATickInTheSameSecondSeeks()
+        {
+            string video = MakeVideo("five.mp4", 5);
+            FormMain form = ShowMain();
+            ListView list = ListWith(form, video);
+            TrackBar bar = Get<TrackBar>(form, "trackBarVideoPosition");
+            Sonic.DSFilePlayback playback = Get<Sonic.DSFilePlayback>(form, "m_Playback");
+            list.Items[0].Selected = true;
+            Assert.True(PumpUntil(() => bar.Maximum == 5));
+
+            Get<Button>(form, "button2").PerformClick();
+            bar.Value = 3;
+            Assert.True(playback.Position >= 30000000);
+            Pump(300);
+            bar.Value = 1;
+            Assert.True(playback.Position < 20000000);
+            Get<Button>(form, "button5").PerformClick();
+            form.Dispose();
+        }
+
+        [Fact]
+        public void AFileWithNoDurationLoadsWithAnEmptyRange()
+        {
+            string broken = Path.Combine(NewFolder(), "broken.mp4");
+            File.WriteAllText(broken, "not a video");
+            FormMain form = ShowMain();
+            ListWith(form, broken).Items[0].Selected = true;
+            Assert.True(PumpUntil(() => Get<Sonic.DSFilePlayback>(form, "m_Playback").FileName == broken));
+            Pump(200);
+            Assert.Equal(0, Get<TrackBar>(form, "trackBarVideoPosition").Maximum);
             form.Dispose();
         }
 

@@ -1,3 +1,4 @@
+using System;
 using System.IO;
 using System.Windows.Forms;
 using _1AVMP3Converter.Properties;
@@ -24,6 +25,23 @@ namespace _1AVMP3Converter.Tests
             Assert.True(Get<ToolStripMenuItem>(form, "buyNowToolStripMenuItem").Available);
             Assert.Empty(Directory.GetFiles(Path.Combine(App, "Temp")));
             Assert.True(File.Exists(Path.Combine(App, "Movie_Renderer", "ffmpeg.exe")));
+            form.Dispose();
+        }
+
+        [Fact]
+        public void AnEmptyOutputFolderBecomesTheProfilesVideosFolderInTheWindowAndTheDialog()
+        {
+            string videos = Directory.GetParent(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData)).FullName + "\\Videos";
+            FormMain form = ShowMain("");
+            Assert.Equal(videos, Get<TextBox>(form, "textBoxOutputFolder").Text);
+
+            Settings.Default.s_Output_Folder = "";
+            ListWith(form, "/v/a.mp4");
+            string shown = null;
+            OnModal(dialog => { shown = Get<TextBox>(dialog, "textOutputFolder").Text; dialog.Close(); });
+            Get<ToolStripButton>(form, "toolStripButton2").PerformClick();
+            Get<ToolStripMenuItem>(form, "convertAllToolStripMenuItem").PerformClick();
+            Assert.Equal(videos, shown);
             form.Dispose();
         }
     }

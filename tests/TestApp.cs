@@ -32,6 +32,8 @@ namespace _1AVMP3Converter.Tests
             Run("ln", "-sfn Movie_Renderer \"" + App + "/Movie_Renderer\\\\\"");
             Environment.SetEnvironmentVariable("PATH", Stubs + ":" + Environment.GetEnvironmentVariable("PATH"));
             Environment.SetEnvironmentVariable("STUB_LOG", StubLog);
+            // An exception in a handler fails the test; Mono would end the program there and ask to exit.
+            Application.ThreadException += (s, e) => { throw e.Exception; };
         }
 
         public static void Run(string file, string args)
