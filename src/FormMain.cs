@@ -714,7 +714,11 @@ namespace _1AVMP3Converter
                 // "\AppData" from there and keeps the following backslash. A path without that
                 // segment (-1) is kept whole.
                 int iFirst = (Directory.GetParent(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData)).FullName + "\\Videos").IndexOf("\\AppData\\");
-                stmp = (Directory.GetParent(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData)).FullName + "\\Videos").Remove(Math.Max(iFirst, 0), iFirst < 0 ? 0 : "\\AppData".Length);
+                stmp = Directory.GetParent(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData)).FullName + "\\Videos";
+                if (iFirst >= 0)
+                {
+                    stmp = stmp.Remove(iFirst, "\\AppData".Length);
+                }
                 Settings.Default.s_Output_Folder = stmp;
                 Settings.Default.Save();
             }
