@@ -28,7 +28,7 @@ namespace _1AVMP3Converter
             progressBar2.Minimum = 0;
             // One step per listed file; zero items gives a 0..0 bar.
             progressBar2.Maximum = listView1.Items.Count;
-            string sFFmpegPath;
+            string sSourceFile;
             string sDestinationFile;
             string sCommand;
             string sNumber;
@@ -43,11 +43,11 @@ namespace _1AVMP3Converter
                 progressBar2.Value = i;
                 // Tag must hold the source path; a null Tag throws here and ends the whole pass
                 // with the controls still disabled.
-                sFFmpegPath = listView1.Items[i].Tag.ToString();
+                sSourceFile = listView1.Items[i].Tag.ToString();
                 // The output name is the source's base name in the configured folder, joined with
                 // a single backslash. Two sources with the same base name map to one output path,
                 // so the later one deletes and replaces the earlier one's result.
-                sDestinationFile = _1AVMP3Converter.Properties.Settings.Default.s_Output_Folder + @"\" + Get_File_Name_Alone_Without_Ext(sFFmpegPath);
+                sDestinationFile = _1AVMP3Converter.Properties.Settings.Default.s_Output_Folder + @"\" + Get_File_Name_Alone_Without_Ext(sSourceFile);
                 // The cast relies on the combo's item order matching the VideoFormat enum order.
                 // An index with no case here leaves the name without an extension.
                 switch ((VideoFormat)m_cmb_Output_Format.SelectedIndex)
@@ -85,7 +85,7 @@ namespace _1AVMP3Converter
                 sCommand += @"ffmpeg.exe";
                 sCommand += @" -i ";
                 sCommand += @"#";
-                sCommand += @"" + sFFmpegPath + "";
+                sCommand += @"" + sSourceFile + "";
                 sCommand += @"#";
                 sCommand += @" ";
                 // Added for every file, whatever the other settings are.
@@ -324,7 +324,7 @@ namespace _1AVMP3Converter
             CleanTempFolder();
             progressBar2.Minimum = 0;
             progressBar2.Maximum = listView1.SelectedItems.Count;
-            string sFFmpegPath;
+            string sSourceFile;
             string sDestinationFile;
             string sCommand;
             string sNumber;
@@ -333,8 +333,8 @@ namespace _1AVMP3Converter
             {
                 if (b_User_Canceled == true) break;
                 progressBar2.Value = i;
-                sFFmpegPath = listView1.SelectedItems[i].Tag.ToString();
-                sDestinationFile = _1AVMP3Converter.Properties.Settings.Default.s_Output_Folder + @"\" + Get_File_Name_Alone_Without_Ext(sFFmpegPath);
+                sSourceFile = listView1.SelectedItems[i].Tag.ToString();
+                sDestinationFile = _1AVMP3Converter.Properties.Settings.Default.s_Output_Folder + @"\" + Get_File_Name_Alone_Without_Ext(sSourceFile);
                 switch ((VideoFormat)m_cmb_Output_Format.SelectedIndex)
                 {
                     case VideoFormat.vfAVI: sDestinationFile += ".avi"; break;
@@ -365,7 +365,7 @@ namespace _1AVMP3Converter
                 sCommand += @"ffmpeg.exe";
                 sCommand += @" -i ";
                 sCommand += @"#";
-                sCommand += @"" + sFFmpegPath + "";
+                sCommand += @"" + sSourceFile + "";
                 sCommand += @"#";
                 sCommand += @" ";
                 sCommand += @" -qscale 0 ";

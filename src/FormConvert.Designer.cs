@@ -48,7 +48,7 @@ namespace _1AVMP3Converter
             this.label7 = new System.Windows.Forms.Label();
             this.contextMenuStripVideoTarget = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.GenericVideo = new System.Windows.Forms.ToolStripMenuItem();
-            this.test1 = new System.Windows.Forms.ToolStripMenuItem();
+            this.aVIAudioVideoInterleaveaviToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.mP4MPEG4Videomp4ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.wMVWindowsMediaVideowmvToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripSeparator2 = new System.Windows.Forms.ToolStripSeparator();
@@ -533,7 +533,7 @@ namespace _1AVMP3Converter
             // GenericVideo
             // 
             this.GenericVideo.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.test1,
+            this.aVIAudioVideoInterleaveaviToolStripMenuItem,
             this.mP4MPEG4Videomp4ToolStripMenuItem,
             this.wMVWindowsMediaVideowmvToolStripMenuItem,
             this.toolStripSeparator2,
@@ -554,12 +554,12 @@ namespace _1AVMP3Converter
             this.GenericVideo.Size = new System.Drawing.Size(262, 22);
             this.GenericVideo.Text = "Generic Video";
             // 
-            // test1
+            // aVIAudioVideoInterleaveaviToolStripMenuItem
             // 
-            this.test1.Name = "test1";
-            this.test1.Size = new System.Drawing.Size(311, 22);
-            this.test1.Text = "AVI - Audio Video Interleave (*.avi)";
-            this.test1.Click += new System.EventHandler(this.test1_Click);
+            this.aVIAudioVideoInterleaveaviToolStripMenuItem.Name = "aVIAudioVideoInterleaveaviToolStripMenuItem";
+            this.aVIAudioVideoInterleaveaviToolStripMenuItem.Size = new System.Drawing.Size(311, 22);
+            this.aVIAudioVideoInterleaveaviToolStripMenuItem.Text = "AVI - Audio Video Interleave (*.avi)";
+            this.aVIAudioVideoInterleaveaviToolStripMenuItem.Click += new System.EventHandler(this.aVIAudioVideoInterleaveaviToolStripMenuItem_Click);
             // 
             // mP4MPEG4Videomp4ToolStripMenuItem
             // 

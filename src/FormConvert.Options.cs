@@ -321,7 +321,7 @@ namespace _1AVMP3Converter
         /// AVI preset. Every field is reset, not just the format, so no value picked earlier or by
         /// another preset carries over. The result is the same state that FormConvert_Load sets up.
         /// </summary>
-        private void test1_Click(object sender, EventArgs e)
+        private void aVIAudioVideoInterleaveaviToolStripMenuItem_Click(object sender, EventArgs e)
         {
             // Each field is assigned before its combo's SelectedIndex is set from it. This keeps
             // the field and the list showing the same value.

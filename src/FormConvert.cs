@@ -117,7 +117,7 @@ namespace _1AVMP3Converter
 		private Label label7;
 		private ContextMenuStrip contextMenuStripVideoTarget;
 		private ToolStripMenuItem GenericVideo;
-		private ToolStripMenuItem test1;
+		private ToolStripMenuItem aVIAudioVideoInterleaveaviToolStripMenuItem;
 		private ToolStripMenuItem mP4MPEG4Videomp4ToolStripMenuItem;
 		private ToolStripMenuItem wMVWindowsMediaVideowmvToolStripMenuItem;
 		private ToolStripSeparator toolStripSeparator2;

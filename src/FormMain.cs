@@ -51,7 +51,7 @@ namespace _1AVMP3Converter
         /// <summary>
         /// True when code is about to set the trackbar value, so the next ValueChanged is skipped.
         /// </summary>
-        private bool bForcedTrackBar1ValueChange = false;
+        private bool bForcedTrackBarValueChange = false;
 
         /// <summary>
         /// Builds the Direct3D scene on pbView and the DirectShow playback on top of it.
@@ -70,7 +70,7 @@ namespace _1AVMP3Converter
             m_Playback.VideoControl = pbView;
             ((VMR9.DSFilePlaybackVMR9)m_Playback).OnSurfaceReady += m_Scene.OnSurfaceReady;
 
-            audioPlayerStatus = FormMain.PlayingStatus.pyIdle;
+            videoPlayerStatus = FormMain.PlayingStatus.pyIdle;
         }
 
         private string s_Media_File;
@@ -87,7 +87,7 @@ namespace _1AVMP3Converter
         /// </summary>
         float frationvideoplayer = 288f / 228f;
 
-        private FormMain.PlayingStatus audioPlayerStatus;
+        private FormMain.PlayingStatus videoPlayerStatus;
         string sduration;
         int idurationinseconds;
         int icurrentvideoposition;
@@ -148,7 +148,7 @@ namespace _1AVMP3Converter
       /// there is none. The scan does not stop at '\', so with no dot in the file name the text
       /// after a dot in a folder name is taken. That text contains '\' and never matches.
       /// </summary>
-      public bool Is_Valid_Audio_Extension(string sfile)
+      public bool Is_Valid_Video_Extension(string sfile)
         {
             bool b_ReturnVariable = false;
             string sext;
@@ -175,11 +175,11 @@ namespace _1AVMP3Converter
             sext = sfile.Substring(ifirst + 1, ik).ToUpper();
             // This list has to stay in step with the extensions in the open-file dialog filter in
             // toolStripButton5_Click.
-            string sformatsaudio = ";WMV;MOV;MPG;MPEG;MPE;AVI;ASF;ASX;QT;MP4;MPEG-4;FLV;TS;3GP;FLI;M1V;M2V;MJPG;";
+            string sformatsvideo = ";WMV;MOV;MPG;MPEG;MPE;AVI;ASF;ASX;QT;MP4;MPEG-4;FLV;TS;3GP;FLI;M1V;M2V;MJPG;";
             // Wrapping the extension in ';' stops partial matches. For example, "MP" becomes
             // ";MP;", which is not found inside ";MP4;".
             stmp = ";" + sext + ";";
-            ifirst = sformatsaudio.IndexOf(stmp);
+            ifirst = sformatsvideo.IndexOf(stmp);
             if (ifirst >= 0)
             {
                 b_ReturnVariable = true;
@@ -191,7 +191,7 @@ namespace _1AVMP3Converter
         /// Compares the full paths kept in each item's Tag with ordinal, case-sensitive equality.
         /// Every add path sets Tag.
         /// </summary>
-        public bool Exists_In_The_List_Audio(string sfile)
+        public bool Exists_In_The_List(string sfile)
         {
             bool b_ReturnVariable = false;
             int ifind;
@@ -345,7 +345,7 @@ namespace _1AVMP3Converter
         private void toolStripButton5_Click(object sender, EventArgs e)
         {
             string[] sFiles;
-            string ssize, smb, sext;
+            string sfolder, smb, sext;
             string stmp;
 
             string sFilter;
@@ -371,9 +371,9 @@ namespace _1AVMP3Converter
                 int n = sFiles.Length;
                 for (int ik = 0; ik < n; ik++)
                 {
-                    if (Is_Valid_Audio_Extension(sFiles[ik]))
+                    if (Is_Valid_Video_Extension(sFiles[ik]))
                     {
-                        if (!Exists_In_The_List_Audio(sFiles[ik]))
+                        if (!Exists_In_The_List(sFiles[ik]))
                         {
                             System.IO.FileInfo fi = new System.IO.FileInfo(sFiles[ik]);
                             double fLength = ConvertBytesToMegabytes(fi.Length);
@@ -390,15 +390,15 @@ namespace _1AVMP3Converter
                             {
                                 smb = stmp;
                             }
-                            // ssize receives the containing folder, shown in the fourth column.
-                            ssize = Get_File_Path_Alone(sFiles[ik]);
+                            // The containing folder, shown in the fourth column.
+                            sfolder = Get_File_Path_Alone(sFiles[ik]);
 
                             ListViewItem lvItem = new ListViewItem();
 
                             lvItem.Text = Get_File_Name_Alone_Without_Ext(sFiles[ik]);
                             lvItem.SubItems.Add(sext);
                             lvItem.SubItems.Add(smb);
-                            lvItem.SubItems.Add(ssize);
+                            lvItem.SubItems.Add(sfolder);
                             // The full path in Tag is the item's identity, used for the duplicate
                             // check, the preview and conversion.
                             lvItem.Tag = sFiles[ik];
@@ -430,7 +430,7 @@ namespace _1AVMP3Converter
 
             string sfile;
             string[] sFiles;
-            string ssize, smb, sext;
+            string sfolder, smb, sext;
             string stmp;
 
             // Read the files
@@ -439,9 +439,9 @@ namespace _1AVMP3Converter
             for (int ik = 0; ik < n; ik++)
             {
                 sfile = sFiles[ik];
-                if (Is_Valid_Audio_Extension(sfile))
+                if (Is_Valid_Video_Extension(sfile))
                 {
-                    if (!Exists_In_The_List_Audio(sfile))
+                    if (!Exists_In_The_List(sfile))
                     {
                         System.IO.FileInfo fi = new System.IO.FileInfo(sFiles[ik]);
                         double fLength = ConvertBytesToMegabytes(fi.Length);
@@ -455,14 +455,14 @@ namespace _1AVMP3Converter
                         {
                             smb = stmp;
                         }
-                        ssize = Get_File_Path_Alone(sFiles[ik]);
+                        sfolder = Get_File_Path_Alone(sFiles[ik]);
 
                         ListViewItem lvItem = new ListViewItem();
 
                         lvItem.Text = Get_File_Name_Alone_Without_Ext(sFiles[ik]);
                         lvItem.SubItems.Add(sext);
                         lvItem.SubItems.Add(smb);
-                        lvItem.SubItems.Add(ssize);
+                        lvItem.SubItems.Add(sfolder);
                         lvItem.Tag = sFiles[ik];
                         listView1.Items.Add(lvItem);
                         toolStripButton2.Enabled = true;
@@ -933,7 +933,7 @@ namespace _1AVMP3Converter
             trackBarVideoPosition.Maximum = Math.Max(idurationinseconds, 0);
             // Set before Value = 0 so the ValueChanged handler does not treat the reset as a user
             // seek. A Value already at 0 raises no ValueChanged, so the flag is set only for a change.
-            bForcedTrackBar1ValueChange = trackBarVideoPosition.Value != 0;
+            bForcedTrackBarValueChange = trackBarVideoPosition.Value != 0;
             trackBarVideoPosition.Value = 0;
             pbView.Invalidate();
         }
@@ -1187,9 +1187,9 @@ namespace _1AVMP3Converter
             n = sFiles.Length;
             for (int ik = 0; ik < n; ik++)
             {
-                if (Is_Valid_Audio_Extension(sFiles[ik]))
+                if (Is_Valid_Video_Extension(sFiles[ik]))
                 {
-                    if (!Exists_In_The_List_Audio(sFiles[ik]))
+                    if (!Exists_In_The_List(sFiles[ik]))
                     {
                         System.IO.FileInfo fi = new System.IO.FileInfo(sFiles[ik]);
                         double fLength = ConvertBytesToMegabytes(fi.Length);
@@ -1205,7 +1205,7 @@ namespace _1AVMP3Converter
                         {
                             smb = stmp;
                         }
-                        string ssize = Get_File_Path_Alone(sFiles[ik]);
+                        string sfolder = Get_File_Path_Alone(sFiles[ik]);
 
 
                         ListViewItem lvItem = new ListViewItem();
@@ -1213,7 +1213,7 @@ namespace _1AVMP3Converter
                         lvItem.Text = Get_File_Name_Alone_Without_Ext(sFiles[ik]);
                         lvItem.SubItems.Add(sext);
                         lvItem.SubItems.Add(smb);
-                        lvItem.SubItems.Add(ssize);
+                        lvItem.SubItems.Add(sfolder);
                         lvItem.Tag = sFiles[ik];
                         listView1.Items.Add(lvItem);
                         toolStripButton2.Enabled = true;
@@ -1320,25 +1320,25 @@ namespace _1AVMP3Converter
 
         private void On_Play_Video()
         {
-            int imilisec;
-            imilisec = 0;
+            int iseconds;
+            iseconds = 0;
 
             // Set before resetting Value so the ValueChanged handler does not seek (only for a
             // change, since an unchanged Value raises no ValueChanged to clear it).
-            bForcedTrackBar1ValueChange = trackBarVideoPosition.Value != imilisec;
-            trackBarVideoPosition.Value = imilisec;
+            bForcedTrackBarValueChange = trackBarVideoPosition.Value != iseconds;
+            trackBarVideoPosition.Value = iseconds;
             m_Playback.Start();
 
-            if (audioPlayerStatus != FormMain.PlayingStatus.pyPaused)
+            if (videoPlayerStatus != FormMain.PlayingStatus.pyPaused)
             {
                 // Seeks to the start unless resuming from pause, so a resume continues where it
                 // stopped. The trackbar is still set to 0 above, and the next timer tick moves it
                 // back to the real position.
-                m_Playback.Position = imilisec * 10000000;
+                m_Playback.Position = iseconds * 10000000;
             }
 
             Enable_UI_While_Playing_Video(false);
-            audioPlayerStatus = FormMain.PlayingStatus.pyPlaying;
+            videoPlayerStatus = FormMain.PlayingStatus.pyPlaying;
             timerCheckVideoPlayingTime.Enabled = true;
         }
         /// <summary>
@@ -1348,7 +1348,7 @@ namespace _1AVMP3Converter
         private void On_Pause_Video()
         {
             m_Playback.Pause();
-            audioPlayerStatus = FormMain.PlayingStatus.pyPaused;
+            videoPlayerStatus = FormMain.PlayingStatus.pyPaused;
         }
 
         private void button2_Click_1(object sender, EventArgs e)
@@ -1364,7 +1364,7 @@ namespace _1AVMP3Converter
         private void On_Stop_Video()
         {
             m_Playback.Stop();
-            audioPlayerStatus = FormMain.PlayingStatus.pyIdle;
+            videoPlayerStatus = FormMain.PlayingStatus.pyIdle;
             timerCheckVideoPlayingTime.Enabled = false;
 
             Enable_UI_While_Playing_Video(true);
@@ -1452,41 +1452,41 @@ namespace _1AVMP3Converter
         
         private void timerCheckVideoPlayingTime_Tick(object sender, EventArgs e)
         {
-            if (audioPlayerStatus != FormMain.PlayingStatus.pyPlaying)
+            if (videoPlayerStatus != FormMain.PlayingStatus.pyPlaying)
             {
                 return;
             }
-            long imilisec;
+            long iseconds;
             // Position counts 100-ns units, so this integer division gives whole seconds with the
             // fraction dropped. For example, 455,000,000 gives 45.
-            imilisec = m_Playback.Position / 10000000;
+            iseconds = m_Playback.Position / 10000000;
             // Set before Value so that trackBarVideoPosition_ValueChanged treats this update as
             // programmatic and does not seek back; a tick within the same second raises no
             // ValueChanged, so it leaves the flag clear. Value must lie between 0 and Maximum, or
             // TrackBar throws ArgumentOutOfRangeException.
-            bForcedTrackBar1ValueChange = trackBarVideoPosition.Value != (int)imilisec;
-            trackBarVideoPosition.Value = (int)imilisec;
+            bForcedTrackBarValueChange = trackBarVideoPosition.Value != (int)iseconds;
+            trackBarVideoPosition.Value = (int)iseconds;
         }
 
         private void trackBarVideoPosition_ValueChanged(object sender, EventArgs e)
         {
             // Consumes the flag exactly once. Updates made by code are ignored, and only moves of
             // the bar by the user while playing reach the seek below.
-            if (bForcedTrackBar1ValueChange)
+            if (bForcedTrackBarValueChange)
             {
-                bForcedTrackBar1ValueChange = false;
+                bForcedTrackBarValueChange = false;
                 return;
             }
-            if (audioPlayerStatus != FormMain.PlayingStatus.pyPlaying)
+            if (videoPlayerStatus != FormMain.PlayingStatus.pyPlaying)
             {
                 return;
             }
-            int imilisec;
-            imilisec = trackBarVideoPosition.Value;
+            int iseconds;
+            iseconds = trackBarVideoPosition.Value;
             // The cast to long has to come before the multiply. At 215 seconds, 215 * 10,000,000 =
             // 2,150,000,000, which is above int.MaxValue (2,147,483,647) and would overflow in int
             // arithmetic.
-            m_Playback.Position = (long)imilisec * 10000000;
+            m_Playback.Position = (long)iseconds * 10000000;
         }
 
         // Comparador para la ordenación de columnas

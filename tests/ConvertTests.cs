@@ -73,7 +73,7 @@ namespace _1AVMP3Converter.Tests
             string before = ReadStubLog();
             Convert(form, true, d =>
             {
-                Click(d, "test1");
+                Click(d, "aVIAudioVideoInterleaveaviToolStripMenuItem");
                 Get<ComboBox>(d, "m_cmb_Resolution").SelectedItem = "320:240";
                 Get<ComboBox>(d, "m_cmb_Video_Bitrate").SelectedItem = "256";
                 Get<ComboBox>(d, "m_cmb_Audio_Bitrate").SelectedItem = "64";

@@ -22,11 +22,11 @@ namespace _1AVMP3Converter.Tests
         public void OnlyListedExtensionsAreVideosWhateverTheirCase()
         {
             FormMain form = new FormMain();
-            Assert.True(form.Is_Valid_Audio_Extension("/v/a.Mp4"));
-            Assert.True(form.Is_Valid_Audio_Extension("/v/a.MPEG-4"));
-            Assert.False(form.Is_Valid_Audio_Extension("/v/a.mp"));
-            Assert.False(form.Is_Valid_Audio_Extension("/v.mp4/movie"));
-            Assert.False(form.Is_Valid_Audio_Extension("/v/movie"));
+            Assert.True(form.Is_Valid_Video_Extension("/v/a.Mp4"));
+            Assert.True(form.Is_Valid_Video_Extension("/v/a.MPEG-4"));
+            Assert.False(form.Is_Valid_Video_Extension("/v/a.mp"));
+            Assert.False(form.Is_Valid_Video_Extension("/v.mp4/movie"));
+            Assert.False(form.Is_Valid_Video_Extension("/v/movie"));
             form.Dispose();
         }
 
