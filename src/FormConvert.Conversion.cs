@@ -85,7 +85,7 @@ namespace _1AVMP3Converter
                 sCommand += @"ffmpeg.exe";
                 sCommand += @" -i ";
                 sCommand += @"#";
-                sCommand += @"" + sSourceFile + "";
+                sCommand += sSourceFile;
                 sCommand += @"#";
                 sCommand += @" ";
                 // Added for every file, whatever the other settings are.
@@ -101,8 +101,7 @@ namespace _1AVMP3Converter
                     // syntax.
                     sCommand += @" ";
                     sCommand += @" -vf scale=";
-                    sNumber = @"" + m_cmb_Resolution.Text + "";
-                    sCommand += @"" + sNumber + "";
+                    sCommand += m_cmb_Resolution.Text;
                     sCommand += @" ";
                 }
                 /// Video Bitrate
@@ -110,8 +109,7 @@ namespace _1AVMP3Converter
                 {
                     sCommand += @" ";
                     sCommand += @" -b:v ";
-                    sNumber = @"" + m_cmb_Video_Bitrate.Text + "k";
-                    sCommand += @"" + sNumber + "";
+                    sCommand += m_cmb_Video_Bitrate.Text + "k";
                     sCommand += @" ";
                 }
                 /// Video Encoder
@@ -134,8 +132,7 @@ namespace _1AVMP3Converter
                 {
                     sCommand += @" ";
                     sCommand += @" -r ";
-                    sNumber = @"" + m_cmb_Video_Framerate.Text + "";
-                    sCommand += @"" + sNumber + "";
+                    sCommand += m_cmb_Video_Framerate.Text;
                     sCommand += @" ";
                 }
                 /// Aspect Ratio
@@ -143,8 +140,7 @@ namespace _1AVMP3Converter
                 {
                     sCommand += @" ";
                     sCommand += @" -aspect ";
-                    sNumber = @"" + m_cmb_Aspect_Ratio.Text + "";
-                    sCommand += @"" + sNumber + "";
+                    sCommand += m_cmb_Aspect_Ratio.Text;
                     sCommand += @" ";
                 }
                 /// Norm
@@ -159,7 +155,7 @@ namespace _1AVMP3Converter
                             sCommand += @"""";
                             // Tempo factor 25 / (24000/1001) = 25025/24000 = 1.042708333, the
                             // exact reciprocal of the NTSC factor below.
-                            sCommand += @"atempo=" + @"1.042708333";
+                            sCommand += @"atempo=1.042708333";
                             sCommand += @"""";
                             sCommand += @" ";
                             break;
@@ -170,7 +166,7 @@ namespace _1AVMP3Converter
                             sCommand += @"""";
                             // Tempo factor 24000/25025 = 0.959040959, the reciprocal of the PAL
                             // factor above; 24000/1001 is about 23.976 fps against 25 fps.
-                            sCommand += @"atempo=" + @"0.959040959";
+                            sCommand += @"atempo=0.959040959";
                             sCommand += @"""";
                             sCommand += @" ";
                             break;
@@ -202,10 +198,8 @@ namespace _1AVMP3Converter
                 {
                     sCommand += @" ";
                     sCommand += @" -b:a ";
-                    sNumber = @"" + m_cmb_Audio_Bitrate.Text + "";
                     // The combo holds plain kilobit numbers; "192" becomes "-b:a 192k".
-                    sNumber += "k";
-                    sCommand += @"" + sNumber + "";
+                    sCommand += m_cmb_Audio_Bitrate.Text + "k";
                     sCommand += @" ";
                 }
                 /// Audio Encoder
@@ -224,8 +218,7 @@ namespace _1AVMP3Converter
                 {
                     sCommand += @" ";
                     sCommand += @" -ar ";
-                    sNumber = @"" + m_cmb_Audio_Samplerate.Text + "";
-                    sCommand += @"" + sNumber + "";
+                    sCommand += m_cmb_Audio_Samplerate.Text;
                     sCommand += @" ";
                 }
                 /// Audio Volume
@@ -233,7 +226,7 @@ namespace _1AVMP3Converter
                 {
                     // Volume text becomes a dB gain: "5" gives volume=5dB, and a negative entry
                     // such as "-5" lowers the level.
-                    sNumber = @"" + m_cmb_Audio_Volume.Text + "";
+                    sNumber = m_cmb_Audio_Volume.Text;
                     // A second -af would replace the norm's tempo filter, so with a norm the gain
                     // joins that filter's chain.
                     if (sCommand.Contains(@"""atempo="))
@@ -252,7 +245,7 @@ namespace _1AVMP3Converter
                 /// Destination
                 sCommand += @" ";
                 sCommand += @"#";
-                sCommand += @"" + sDestinationFile + "";
+                sCommand += sDestinationFile;
                 sCommand += @"#";
                 // Closes the quote opened at the start of the command.
                 sCommand += @"""";
@@ -365,7 +358,7 @@ namespace _1AVMP3Converter
                 sCommand += @"ffmpeg.exe";
                 sCommand += @" -i ";
                 sCommand += @"#";
-                sCommand += @"" + sSourceFile + "";
+                sCommand += sSourceFile;
                 sCommand += @"#";
                 sCommand += @" ";
                 sCommand += @" -qscale 0 ";
@@ -376,8 +369,7 @@ namespace _1AVMP3Converter
                 {
                     sCommand += @" ";
                     sCommand += @" -vf scale=";
-                    sNumber = @"" + m_cmb_Resolution.Text + "";
-                    sCommand += @"" + sNumber + "";
+                    sCommand += m_cmb_Resolution.Text;
                     sCommand += @" ";
                 }
                 /// Video Bitrate
@@ -385,8 +377,7 @@ namespace _1AVMP3Converter
                 {
                     sCommand += @" ";
                     sCommand += @" -b:v ";
-                    sNumber = @"" + m_cmb_Video_Bitrate.Text + "k";
-                    sCommand += @"" + sNumber + "";
+                    sCommand += m_cmb_Video_Bitrate.Text + "k";
                     sCommand += @" ";
                 }
                 /// Video Encoder
@@ -409,8 +400,7 @@ namespace _1AVMP3Converter
                 {
                     sCommand += @" ";
                     sCommand += @" -r ";
-                    sNumber = @"" + m_cmb_Video_Framerate.Text + "";
-                    sCommand += @"" + sNumber + "";
+                    sCommand += m_cmb_Video_Framerate.Text;
                     sCommand += @" ";
                 }
                 /// Aspect Ratio
@@ -418,8 +408,7 @@ namespace _1AVMP3Converter
                 {
                     sCommand += @" ";
                     sCommand += @" -aspect ";
-                    sNumber = @"" + m_cmb_Aspect_Ratio.Text + "";
-                    sCommand += @"" + sNumber + "";
+                    sCommand += m_cmb_Aspect_Ratio.Text;
                     sCommand += @" ";
                 }
                 /// Norm
@@ -432,7 +421,7 @@ namespace _1AVMP3Converter
                             sCommand += @" ";
                             sCommand += @" -af ";
                             sCommand += @"""";
-                            sCommand += @"atempo=" + @"1.042708333";
+                            sCommand += @"atempo=1.042708333";
                             sCommand += @"""";
                             sCommand += @" ";
                             break;
@@ -441,7 +430,7 @@ namespace _1AVMP3Converter
                             sCommand += @" ";
                             sCommand += @" -af ";
                             sCommand += @"""";
-                            sCommand += @"atempo=" + @"0.959040959";
+                            sCommand += @"atempo=0.959040959";
                             sCommand += @"""";
                             sCommand += @" ";
                             break;
@@ -470,9 +459,7 @@ namespace _1AVMP3Converter
                 {
                     sCommand += @" ";
                     sCommand += @" -b:a ";
-                    sNumber = @"" + m_cmb_Audio_Bitrate.Text + "";
-                    sNumber += "k";
-                    sCommand += @"" + sNumber + "";
+                    sCommand += m_cmb_Audio_Bitrate.Text + "k";
                     sCommand += @" ";
                 }
                 /// Audio Encoder
@@ -491,14 +478,13 @@ namespace _1AVMP3Converter
                 {
                     sCommand += @" ";
                     sCommand += @" -ar ";
-                    sNumber = @"" + m_cmb_Audio_Samplerate.Text + "";
-                    sCommand += @"" + sNumber + "";
+                    sCommand += m_cmb_Audio_Samplerate.Text;
                     sCommand += @" ";
                 }
                 /// Audio Volume
                 if (m_cmb_Audio_Volume.SelectedIndex > 0)
                 {
-                    sNumber = @"" + m_cmb_Audio_Volume.Text + "";
+                    sNumber = m_cmb_Audio_Volume.Text;
                     // A second -af would replace the norm's tempo filter, so with a norm the gain
                     // joins that filter's chain.
                     if (sCommand.Contains(@"""atempo="))
@@ -517,7 +503,7 @@ namespace _1AVMP3Converter
                 /// Destination
                 sCommand += @" ";
                 sCommand += @"#";
-                sCommand += @"" + sDestinationFile + "";
+                sCommand += sDestinationFile;
                 sCommand += @"#";
                 sCommand += @"""";
                 System.Windows.Forms.Application.DoEvents();
@@ -637,7 +623,6 @@ namespace _1AVMP3Converter
             }
             p.Start();
             p.WaitForExit();
-            int code = p.ExitCode;
             p.Dispose();
         }
         private bool bVideoPanelEnabled;

@@ -111,7 +111,7 @@ namespace _1AVMP3Converter
             buttonOutputFolderOpen.Top = this.Height - 91;
             buttonOutputFolderOpen.Left = buttonOutputFolderChange.Right + 12;
 
-            int idatagridwidth = (int)((this.Width * 60) / 100);
+            int idatagridwidth = this.Width * 60 / 100;
             listView1.Width = idatagridwidth - 9;
             listView1.Height = this.Height - 215;
             panelRight.Width = this.Width - idatagridwidth;
@@ -123,7 +123,7 @@ namespace _1AVMP3Converter
             panelVideoPlayer.Width = panelRight.Width;
             // The player height follows its width divided by the stored width/height ratio. For
             // example, 400 / (288/228) ≈ 316. The height is capped at the right panel's height.
-            float fp = (float)((float)panelVideoPlayer.Width / frationvideoplayer);
+            float fp = panelVideoPlayer.Width / frationvideoplayer;
             if(((int)fp) > panelRight.Height)
             {
                 panelVideoPlayer.Height = panelRight.Height;
@@ -133,9 +133,9 @@ namespace _1AVMP3Converter
                 panelVideoPlayer.Height = (int)fp;
             }
             // Centres the player vertically in the right panel.
-            int ip = (int)((int)(panelRight.Height - panelVideoPlayer.Height) / 2);
+            int ip = (panelRight.Height - panelVideoPlayer.Height) / 2;
             panelVideoPlayer.Top = ip;
-            panel2.Left = (int)((int)(panelVideoPlayer.Width - panel2.Width) / 2);
+            panel2.Left = (panelVideoPlayer.Width - panel2.Width) / 2;
             panel2.Top = panelVideoPlayer.Height - panel2.Height;
             pbView.Width = panelVideoPlayer.Width;
             // pbView fills the player above the control strip, which sits on the player's bottom
@@ -509,11 +509,7 @@ namespace _1AVMP3Converter
         /// </summary>
         public static void ExecuteFFmpegToLogFile(string sCmd)
         {
-            string sargum;
-
             string sexe = Settings.Default.s_Proxyffmpeg_File;
-
-            sargum = sCmd;
 
             ProcessStartInfo startInfo = new ProcessStartInfo()
             {
@@ -522,15 +518,13 @@ namespace _1AVMP3Converter
 
                 FileName = sexe,
                 WorkingDirectory = Settings.Default.ffmpeg_path,
-                Arguments = sargum
+                Arguments = sCmd
             };
 
             using (var proc = new Process { StartInfo = startInfo })
             {
                 proc.Start();
                 proc.WaitForExit();
-
-                int exitCode = proc.ExitCode;
             }
         }
 
@@ -725,7 +719,7 @@ namespace _1AVMP3Converter
             textBoxOutputFolder.Text = Settings.Default.s_Output_Folder;
             // Ratio from the designer sizes, 288 / 228 ≈ 1.263. FormMain_Resize and
             // pictureBox1_MouseMove divide by it.
-            frationvideoplayer = (float)((float)panelVideoPlayer.Width / (float)panelVideoPlayer.Height);
+            frationvideoplayer = (float)panelVideoPlayer.Width / panelVideoPlayer.Height;
         }
 
         /// <summary>
@@ -1263,7 +1257,7 @@ namespace _1AVMP3Converter
         {
             if (mouseClickedp2)
             {
-                int icalc = (int)((this.Width * 40) / 100);
+                int icalc = this.Width * 40 / 100;
                 if ((idtatagridwidth + e.X) < icalc)
                 {
                     // Injects a left-button release, which raises MouseUp and clears
@@ -1284,7 +1278,7 @@ namespace _1AVMP3Converter
                 panelVideoPlayer.Width = panelRight.Width;
                 // Same aspect fit as in FormMain_Resize, so the player keeps the ratio captured at
                 // load while dragging.
-                float fp = (float)((float)panelVideoPlayer.Width / frationvideoplayer);
+                float fp = panelVideoPlayer.Width / frationvideoplayer;
                 if (((int)fp) > panelRight.Height)
                 {
                     panelVideoPlayer.Height = panelRight.Height;
@@ -1293,9 +1287,9 @@ namespace _1AVMP3Converter
                 {
                     panelVideoPlayer.Height = (int)fp;
                 }
-                int ip = (int)((int)(panelRight.Height - panelVideoPlayer.Height) / 2);
+                int ip = (panelRight.Height - panelVideoPlayer.Height) / 2;
                 panelVideoPlayer.Top = ip;
-                panel2.Left = (int)((int)(panelVideoPlayer.Width - panel2.Width) / 2);
+                panel2.Left = (panelVideoPlayer.Width - panel2.Width) / 2;
                 panel2.Top = panelVideoPlayer.Height - panel2.Height;
                 pbView.Width = panelVideoPlayer.Width;
                 pbView.Height = panelVideoPlayer.Height - panel2.Height;
