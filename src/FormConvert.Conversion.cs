@@ -116,14 +116,14 @@ namespace _1AVMP3Converter
                 if (m_cmb_Video_Encoder.SelectedIndex > 0)
                 {
                     sCommand += @" ";
-                    switch (m_cmb_Video_Encoder.SelectedIndex)
+                    switch ((VideoEncoder)m_cmb_Video_Encoder.SelectedIndex)
                     {
-                        case 1: sCommand += @" -vcodec libxvid "; break;
-                        case 2: sCommand += @" -vcodec libxvid "; break;
-                        case 3: sCommand += @" -vcodec libx264 "; break;
-                        case 4: sCommand += @" -vcodec mpeg4 "; break;
-                        case 5: sCommand += @" -vcodec h263 "; break;
-                        case 6: sCommand += @" -vcodec flv "; break;
+                        case VideoEncoder.veDivX: sCommand += @" -vcodec libxvid "; break;
+                        case VideoEncoder.veXviD: sCommand += @" -vcodec libxvid "; break;
+                        case VideoEncoder.veH264: sCommand += @" -vcodec libx264 "; break;
+                        case VideoEncoder.veMPEG4: sCommand += @" -vcodec mpeg4 "; break;
+                        case VideoEncoder.veH263: sCommand += @" -vcodec h263 "; break;
+                        case VideoEncoder.veSorensonH263: sCommand += @" -vcodec flv "; break;
                     }
                     sCommand += @" ";
                 }
@@ -146,10 +146,10 @@ namespace _1AVMP3Converter
                 /// Norm
                 if (m_cmb_Video_Norm.SelectedIndex > 0)
                 {
-                    switch (m_cmb_Video_Norm.SelectedIndex - 1)
+                    switch ((VideoNorm)m_cmb_Video_Norm.SelectedIndex)
                     {
                         /// PAL 25fps
-                        case 0:
+                        case VideoNorm.vnPAL:
                             sCommand += @" ";
                             sCommand += @" -af ";
                             sCommand += @"""";
@@ -160,7 +160,7 @@ namespace _1AVMP3Converter
                             sCommand += @" ";
                             break;
                         /// NTSC 23.76
-                        case 1:
+                        case VideoNorm.vnNTSC:
                             sCommand += @" ";
                             sCommand += @" -af ";
                             sCommand += @"""";
@@ -185,12 +185,12 @@ namespace _1AVMP3Converter
                 /// Audio Channels
                 if (m_cmb_Audio_Channels.SelectedIndex > 0)
                 {
-                    switch (m_cmb_Audio_Channels.SelectedIndex)
+                    switch ((AudioChannel)m_cmb_Audio_Channels.SelectedIndex)
                     {
                         // The channel count follows the index directly: index n adds "-ac n".
-                        case 1: sCommand += @" "; sCommand += @" -ac 1 "; break;
-                        case 2: sCommand += @" "; sCommand += @" -ac 2 "; break;
-                        case 3: sCommand += @" "; sCommand += @" -ac 3 "; break;
+                        case AudioChannel.acMono: sCommand += @" "; sCommand += @" -ac 1 "; break;
+                        case AudioChannel.acStereo: sCommand += @" "; sCommand += @" -ac 2 "; break;
+                        case AudioChannel.acSurround51: sCommand += @" "; sCommand += @" -ac 3 "; break;
                     }
                 }
                 /// Audio Bitrate
@@ -205,12 +205,12 @@ namespace _1AVMP3Converter
                 /// Audio Encoder
                 if (m_cmb_Audio_Encoder.SelectedIndex > 0)
                 {
-                    switch (m_cmb_Audio_Encoder.SelectedIndex)
+                    switch ((AudioEncoder)m_cmb_Audio_Encoder.SelectedIndex)
                     {
-                        case 1: sCommand += @" -c:a aac -strict experimental "; break; // Use AAC
-                        case 2: sCommand += @" -acodec ac3 "; break; // Use AC3
-                        case 3: sCommand += @"  -acodec flac "; break; // Use FLAC (Free Lossless Audio Codec)
-                        case 4: sCommand += @" -acodec libmp3lame "; break; // Use libMP3Lame
+                        case AudioEncoder.aeAAC: sCommand += @" -c:a aac -strict experimental "; break; // Use AAC
+                        case AudioEncoder.aeAC3: sCommand += @" -acodec ac3 "; break; // Use AC3
+                        case AudioEncoder.aeFLAC: sCommand += @"  -acodec flac "; break; // Use FLAC (Free Lossless Audio Codec)
+                        case AudioEncoder.aeMP3: sCommand += @" -acodec libmp3lame "; break; // Use libMP3Lame
                     }
                 }
                 /// Audio Samplerate
@@ -384,14 +384,14 @@ namespace _1AVMP3Converter
                 if (m_cmb_Video_Encoder.SelectedIndex > 0)
                 {
                     sCommand += @" ";
-                    switch (m_cmb_Video_Encoder.SelectedIndex)
+                    switch ((VideoEncoder)m_cmb_Video_Encoder.SelectedIndex)
                     {
-                        case 1: sCommand += @" -vcodec libxvid "; break;
-                        case 2: sCommand += @" -vcodec libxvid "; break;
-                        case 3: sCommand += @" -vcodec libx264 "; break;
-                        case 4: sCommand += @" -vcodec mpeg4 "; break;
-                        case 5: sCommand += @" -vcodec h263 "; break;
-                        case 6: sCommand += @" -vcodec flv "; break;
+                        case VideoEncoder.veDivX: sCommand += @" -vcodec libxvid "; break;
+                        case VideoEncoder.veXviD: sCommand += @" -vcodec libxvid "; break;
+                        case VideoEncoder.veH264: sCommand += @" -vcodec libx264 "; break;
+                        case VideoEncoder.veMPEG4: sCommand += @" -vcodec mpeg4 "; break;
+                        case VideoEncoder.veH263: sCommand += @" -vcodec h263 "; break;
+                        case VideoEncoder.veSorensonH263: sCommand += @" -vcodec flv "; break;
                     }
                     sCommand += @" ";
                 }
@@ -414,10 +414,10 @@ namespace _1AVMP3Converter
                 /// Norm
                 if (m_cmb_Video_Norm.SelectedIndex > 0)
                 {
-                    switch (m_cmb_Video_Norm.SelectedIndex - 1)
+                    switch ((VideoNorm)m_cmb_Video_Norm.SelectedIndex)
                     {
                         /// PAL 25fps
-                        case 0:
+                        case VideoNorm.vnPAL:
                             sCommand += @" ";
                             sCommand += @" -af ";
                             sCommand += @"""";
@@ -426,7 +426,7 @@ namespace _1AVMP3Converter
                             sCommand += @" ";
                             break;
                         /// NTSC 23.76
-                        case 1:
+                        case VideoNorm.vnNTSC:
                             sCommand += @" ";
                             sCommand += @" -af ";
                             sCommand += @"""";
@@ -447,11 +447,11 @@ namespace _1AVMP3Converter
                 /// Audio Channels
                 if (m_cmb_Audio_Channels.SelectedIndex > 0)
                 {
-                    switch (m_cmb_Audio_Channels.SelectedIndex)
+                    switch ((AudioChannel)m_cmb_Audio_Channels.SelectedIndex)
                     {
-                        case 1: sCommand += @" "; sCommand += @" -ac 1 "; break;
-                        case 2: sCommand += @" "; sCommand += @" -ac 2 "; break;
-                        case 3: sCommand += @" "; sCommand += @" -ac 3 "; break;
+                        case AudioChannel.acMono: sCommand += @" "; sCommand += @" -ac 1 "; break;
+                        case AudioChannel.acStereo: sCommand += @" "; sCommand += @" -ac 2 "; break;
+                        case AudioChannel.acSurround51: sCommand += @" "; sCommand += @" -ac 3 "; break;
                     }
                 }
                 /// Audio Bitrate
@@ -465,12 +465,12 @@ namespace _1AVMP3Converter
                 /// Audio Encoder
                 if (m_cmb_Audio_Encoder.SelectedIndex > 0)
                 {
-                    switch (m_cmb_Audio_Encoder.SelectedIndex)
+                    switch ((AudioEncoder)m_cmb_Audio_Encoder.SelectedIndex)
                     {
-                        case 1: sCommand += @" -c:a aac -strict experimental "; break; // Use AAC
-                        case 2: sCommand += @" -acodec ac3 "; break; // Use AC3
-                        case 3: sCommand += @"  -acodec flac "; break; // Use FLAC (Free Lossless Audio Codec)
-                        case 4: sCommand += @" -acodec libmp3lame "; break; // Use libMP3Lame
+                        case AudioEncoder.aeAAC: sCommand += @" -c:a aac -strict experimental "; break; // Use AAC
+                        case AudioEncoder.aeAC3: sCommand += @" -acodec ac3 "; break; // Use AC3
+                        case AudioEncoder.aeFLAC: sCommand += @"  -acodec flac "; break; // Use FLAC (Free Lossless Audio Codec)
+                        case AudioEncoder.aeMP3: sCommand += @" -acodec libmp3lame "; break; // Use libMP3Lame
                     }
                 }
                 /// Audio Samplerate

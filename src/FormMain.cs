@@ -487,9 +487,7 @@ namespace _1AVMP3Converter
         private void toolStripButton42_Click(object sender, EventArgs e)
         {
             listView1.Items.Clear();
-            // Index 3 is toolStripButton2 (Convert) in the designer's TSMain order, so reordering
-            // TSMain.Items changes which button this disables.
-            TSMain.Items[3].Enabled = false;
+            toolStripButton2.Enabled = false;
         }
 
         private void listView1_SelectedIndexChanged(object sender, EventArgs e)
@@ -686,7 +684,7 @@ namespace _1AVMP3Converter
             sTitlebar = "Turbo Video Converter v.:";
             sTitlebar += Settings.Default.AppVersion;
             sTitlebar += " DralaNex Software";
-            statusStrip1.Items[0].Text = sTitlebar;
+            toolStripStatusLabel1.Text = sTitlebar;
 
             SetAfterDoneMenuItemChecked();
 
@@ -1328,7 +1326,7 @@ namespace _1AVMP3Converter
                 // Seeks to the start unless resuming from pause, so a resume continues where it
                 // stopped. The trackbar is still set to 0 above, and the next timer tick moves it
                 // back to the real position.
-                m_Playback.Position = iseconds * 10000000;
+                m_Playback.Position = iseconds * TimeSpan.TicksPerSecond;
             }
 
             Enable_UI_While_Playing_Video(false);
@@ -1453,7 +1451,7 @@ namespace _1AVMP3Converter
             long iseconds;
             // Position counts 100-ns units, so this integer division gives whole seconds with the
             // fraction dropped. For example, 455,000,000 gives 45.
-            iseconds = m_Playback.Position / 10000000;
+            iseconds = m_Playback.Position / TimeSpan.TicksPerSecond;
             // Set before Value so that trackBarVideoPosition_ValueChanged treats this update as
             // programmatic and does not seek back; a tick within the same second raises no
             // ValueChanged, so it leaves the flag clear. Value must lie between 0 and Maximum, or
@@ -1477,10 +1475,9 @@ namespace _1AVMP3Converter
             }
             int iseconds;
             iseconds = trackBarVideoPosition.Value;
-            // The cast to long has to come before the multiply. At 215 seconds, 215 * 10,000,000 =
-            // 2,150,000,000, which is above int.MaxValue (2,147,483,647) and would overflow in int
-            // arithmetic.
-            m_Playback.Position = (long)iseconds * 10000000;
+            // TicksPerSecond is a long, so the multiply cannot overflow. At 215 seconds, 215 *
+            // 10,000,000 = 2,150,000,000, which is above int.MaxValue (2,147,483,647).
+            m_Playback.Position = iseconds * TimeSpan.TicksPerSecond;
         }
 
         // Comparador para la ordenación de columnas
