@@ -259,13 +259,13 @@ namespace _1AVMP3Converter
             // path is used as it is.
             if (l_default_folder.Length == 0)
             {
-                DirectoryInfo l_drirectoy_info = Directory.GetParent(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData));
-                String l_desktop_folder = l_drirectoy_info.FullName + @"\Videos";
+                DirectoryInfo l_directory_info = Directory.GetParent(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData));
+                String l_videos_folder = l_directory_info.FullName + @"\Videos";
 
                 // The search includes both backslashes so it matches only a whole "AppData" path
                 // segment. If the segment is absent, IndexOf returns -1 and the path is kept whole.
-                int index = l_desktop_folder.IndexOf("\\AppData\\");
-                l_default_folder = index < 0 ? l_desktop_folder : l_desktop_folder.Remove(index, "\\AppData".Length);
+                int index = l_videos_folder.IndexOf("\\AppData\\");
+                l_default_folder = index < 0 ? l_videos_folder : l_videos_folder.Remove(index, "\\AppData".Length);
 
                 // The derived folder is saved so that later loads see a non-empty setting and skip
                 // this derivation.
@@ -708,8 +708,6 @@ namespace _1AVMP3Converter
             m_audio_bitrate = AudioBitrate.abrAuto;
             m_cmb_Audio_Bitrate.SelectedIndex = (int)m_audio_bitrate;
 
-            // This is the only preset shown that sets an audio encoder. All the others leave the
-            // audio encoder on Auto.
             m_audio_encoder = AudioEncoder.aeAAC;
             m_cmb_Audio_Encoder.SelectedIndex = (int)m_audio_encoder;
 

@@ -23,7 +23,7 @@ namespace _1AVMP3Converter
         private const int MOUSEEVENTF_RIGHTUP = 0x10;
 
         /// <summary>
-        /// Not referenced by the handlers shown.
+        /// Not referenced.
         /// </summary>
         private const int WM_APP = 32768;
         private const int WS_CHILD = 1073741824;

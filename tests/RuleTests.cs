@@ -5,7 +5,7 @@ using static _1AVMP3Converter.Tests.TestApp;
 
 namespace _1AVMP3Converter.Tests
 {
-    /// <summary>The rules the jobs rest on: paths, extensions, durations, lang.ini and the dialog's defaults.</summary>
+    /// <summary>The rules the program rests on: paths, extensions, durations, lang.ini and the dialog's defaults.</summary>
     public class RuleTests
     {
         [Fact]
