@@ -705,8 +705,8 @@ namespace _1AVMP3Converter
                 // iFirst is the index of "\AppData\" in the built path. Remove then cuts
                 // "\AppData" from there and keeps the following backslash. A path without that
                 // segment (-1) is kept whole.
-                int iFirst = (Directory.GetParent(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData)).FullName + "\\Videos").IndexOf("\\AppData\\");
                 stmp = Directory.GetParent(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData)).FullName + "\\Videos";
+                int iFirst = stmp.IndexOf("\\AppData\\");
                 if (iFirst >= 0)
                 {
                     stmp = stmp.Remove(iFirst, "\\AppData".Length);
